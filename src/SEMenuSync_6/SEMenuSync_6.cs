@@ -1,0 +1,790 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DorneVex
+{
+    public partial class frmMain : System.Windows.Forms.Form
+    {
+        private unsafe void initialize()
+        {
+            version100000ToolStripMenuItem.Text = "Version " + "16.00" + "." + "003"; 
+            currentProduct = 0;
+            currentInputLanguage = 0;
+            SCcurrentInputLanguage = 0;
+            currentoption = 0;
+
+            SCcurrentnameshake1 = 0;
+            SCcurrentnameshake2 = 0;
+            SCcurrentnameshake3 = 0;
+
+            SCcurrentmodeshake1 = 0;
+            SCcurrentmodeshake2 = 0;
+            SCcurrentmodeshake3 = 0;
+
+            SCcurrenttoneshake1 = 0;
+            SCcurrenttoneshake2 = 0;
+            SCcurrenttoneshake3 = 0;
+            
+
+            dgvMenuItems.Rows.Add(40);
+            int i = 0;
+            do
+            {
+                dgvMenuItems.Rows[i].Cells[0].Value = System.Convert.ToString(i + 1);
+                i++;
+            } while (i < 40);
+
+            int dataIndex = currentProduct;
+            dgvMenuItems.Rows[dataIndex].Selected = true;
+
+            cbInputLanguage.SelectedIndex = currentInputLanguage;
+            cbSCInputLanguage.SelectedIndex = SCcurrentInputLanguage;
+            cbAfterCooking.SelectedIndex = currentoption;
+
+              cbSCShake1Name.SelectedIndex = SCcurrentnameshake1;
+             cbSCShake2Name.SelectedIndex = SCcurrentnameshake2;
+             cbSCShake3Name.SelectedIndex = SCcurrentnameshake3;
+             cbSCShake1Mode.SelectedIndex = SCcurrentmodeshake1;
+             cbSCShake2Mode.SelectedIndex = SCcurrentmodeshake2;
+             cbSCShake3Mode.SelectedIndex = SCcurrentmodeshake3;
+             cbSCShake1Tone.SelectedIndex = SCcurrenttoneshake1;
+             cbSCShake2Tone.SelectedIndex = SCcurrenttoneshake2;
+             cbSCShake3Tone.SelectedIndex = SCcurrenttoneshake3;
+             
+
+            loadDefaultMenu();
+            menuFileName = "";
+            this.Text = "FQ4000 MenuSync" + " - ";
+
+            loadProductNames();
+            loadSelectedProduct();
+            loadDefaultLaneData();
+
+            pnlMenuProducts.Visible = true;
+            pnlSegmentedCook.Visible = false;
+            pnlMenuGroups.Visible = false;
+
+            this.dgvMenuGroupProducts.Rows.Clear();
+            this.dgvMenuGroupProducts.Rows.Add(40);
+
+            GC.KeepAlive(this);
+        }
+
+        private unsafe void selectProductImage()
+        {
+            frmImageList newForm;
+            int imageIndex;
+
+            Product* currentProductPtr = (Product*)((byte*) JC6Menus_getProductsMenu() + (((currentProduct * sizeof(Product)) + 352) / 1));
+            newForm = new frmImageList(true );
+            newForm.parentForm = this;
+
+            if (newForm.ShowDialog() == DialogResult.OK)
+            {
+                imageIndex = newForm.lvImages.SelectedItems[0].Index;
+                pbProductImage.Image = (Image) lstProductImages.Images[imageIndex];
+                ((*currentProductPtr).imageNum) = (byte) imageIndex;
+            }
+            GC.KeepAlive(this);
+        }
+
+        private void editImageList()
+        {
+            frmImageList newForm = new frmImageList(false);
+            newForm.parentForm = this;
+            newForm.ShowDialog();
+            GC.KeepAlive(this);
+        }
+
+        private unsafe void loadProductNames()
+        {
+            String unicodeString;
+            int ProductMenu, LogicProductMenuIndex, i;
+
+            ProductLibrary* productLibraryPtr;
+            productLibraryPtr = JC6Menus_getProductsMenu();
+            LogicProductMenuIndex = 0;
+            ProductMenu = 0;
+            do
+            {
+                unicodeString = Utility_convertUtf8ToUnicode((SByte*) ((byte*)productLibraryPtr + (((currentInputLanguage * 58) + ProductMenu + 355) / 1)));
+                dgvMenuItems.Rows[LogicProductMenuIndex].Cells[1].ToolTipText = unicodeString;
+                unicodeString = unicodeString.Replace("\n", " ");
+                dgvMenuItems.Rows[LogicProductMenuIndex].Cells[1].Value = unicodeString;
+                LogicProductMenuIndex += 1;
+                ProductMenu += sizeof(Product);
+            } while (ProductMenu < 27680);
+
+            i = currentProduct;
+            dgvMenuItems.Rows[i].Selected = true;
+
+            GC.KeepAlive(this);
+        }
+
+        private unsafe void loadSelectedProduct()
+        {
+            Product* current;
+            int i, dataIndex;
+            string unicodeString;
+            Product* j;
+            Product* k;
+            string k1;
+            Product* a;
+
+            ProductLibrary* productLibraryPtr;
+            productLibraryPtr = JC6Menus_getProductsMenu();
+
+
+            current = (Product*)((byte*)productLibraryPtr + (((currentProduct * sizeof(Product)) + 352) / 1));
+            byte imageindex = (*current).imageNum;
+            if(imageindex < lstProductImages.Images.Count)
+            {
+                pbProductImage.Image = (Image)lstProductImages.Images[imageindex];
+            }
+            else
+            {
+                MessageBox.Show("Image index is invalid");
+                (*current).imageNum = 0;
+                pbProductImage.Image = (Image)lstProductImages.Images[0];
+            }
+            
+            unicodeString = Utility_convertUtf8ToUnicode((SByte*)((byte*) current + (((currentInputLanguage * 58) + 3) / 1)));
+            txtProductName.Text = unicodeString;
+            unicodeString = unicodeString.Replace("\n", " ");
+            dataIndex = currentProduct;
+            dgvMenuItems.Rows[dataIndex].Cells[1].Value = unicodeString;
+
+            k1 = Utility_convertUtf8ToUnicode((SByte*)((byte*) current + (((currentInputLanguage * 58) + 3) / 1)));
+            k1 = k1.Replace("\n", " ");
+            txtSCProductName.Text = k1;
+
+
+            txtCookTemp.Text = System.Convert.ToString(((*current).setTemperature));
+            if (0 == (*productLibraryPtr).tempMetric)
+            {
+                String temp1;
+                temp1 = "\u00b0C";
+                txtCookTemp.Text = txtCookTemp.Text + temp1;
+            }
+            else
+            {
+                String temp1;
+                temp1 = "\u00b0F";
+                txtCookTemp.Text = txtCookTemp.Text + temp1;
+            }
+
+              i = 0;
+              a = (Product*)((byte*)current + 594);
+              do
+             {
+                 txtSCCookTemp[i].Text = System.Convert.ToString(*(ushort*)a);
+                 if ( 0 == (*productLibraryPtr).tempMetric )
+                    {
+                     String temp2;
+                     temp2 = "\u00b0C";
+                        txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + temp2;
+                    }
+                    else
+                    {
+                     String temp1;
+                     temp1 = "\u00b0F";
+                     txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + temp1;
+                    }
+                i += 1;
+                a = (Product*)((byte*)a + 6);
+             } while (i < 12);
+
+             i = 0;
+             k = (Product*)((byte*)current + 596);
+             do
+             {
+                 txtSCCookFlex[i].Text = System.Convert.ToString(*(byte*)k);
+                 i += 1;
+                 k = (Product*)((byte*)k + 6);
+             } while (i < 12);
+
+             i = 0;
+             j = (Product*)((byte*)current + 592);
+             do
+                {
+                    txtSCCookTime[i].Text = Utility_getTimeString(*(ushort*)j);
+                    i += 1;
+                    j = (Product*)((byte*)j + 6);
+                } while (i < 12);
+
+            txtCookTime.Text = Utility_getTimeString((*current).setBaseMinutes);
+            txtSCTotalTime.Text = Utility_getTimeValue((*current).setBaseMinutes).ToString(@"mm\:ss");
+            txtCookFlex.Text = System.Convert.ToString(((*current).setFlexMinutes));
+            txtFilterCount.Text = System.Convert.ToString(((*current).totalFilterCount));
+            txtHoldTime.Text = Utility_getTimeString1((*current).holdTime);
+            txtInstantOn.Text = Utility_getTimeString1((*current).instantOn); 
+
+            txtShake1Time.Text = Utility_getTimeString(((*current).shakeSet1));
+            txtShake2Time.Text = Utility_getTimeString(((*current).shakeSet2));
+            txtSCShake1Time.Text = Utility_getTimeString(((*current).shakeSet1));
+            txtSCShake2Time.Text = Utility_getTimeString(((*current).shakeSet2));
+            txtSCShake3Time.Text = Utility_getTimeString(((*current).shakeSet3));
+            cbAfterCooking.SelectedIndex = (*current).productPostCookState;
+
+
+        cbSCShake1Name.SelectedIndex = ((*current).shakeName1);
+        cbSCShake2Name.SelectedIndex = ((*current).shakeName2);
+        cbSCShake3Name.SelectedIndex = ((*current).shakeName3);
+         cbSCShake1Mode.SelectedIndex = ((*current).shakeModes1);
+         cbSCShake2Mode.SelectedIndex = ((*current).shakeModes2);
+         cbSCShake3Mode.SelectedIndex = ((*current).shakeModes3);
+         cbSCShake1Tone.SelectedIndex = ((*current).shakeTone1);
+         cbSCShake2Tone.SelectedIndex = ((*current).shakeTone2);
+         cbSCShake3Tone.SelectedIndex = ((*current).shakeTone3);
+        
+            
+
+            if ((*current).productDBEnable != 0 )
+            {
+                rbProductEnabled.Checked = true;
+            }
+            else
+            {
+                rbProductDisabled.Checked = true;
+            }
+
+            if ((*current).AIFEnable != 0)
+            {
+                rbAIFEnabled.Checked = true;
+            }
+            else
+            {
+                rbAIFDisabled.Checked = true;
+            }
+
+            if ((*current).SegmentedCookEn != 0)
+            {
+                rbSegmentEnabled.Checked = true;
+                rbSegmentDisabled.Checked = false;
+                txtCookFlex.Enabled = false;
+                txtShake1Time.Enabled = false;
+                txtShake2Time.Enabled = false;
+                lblCookFlex.Enabled = false;
+                lblCookingMode.Enabled = true;
+                lblShake1.Enabled = false;
+                lblShake2.Enabled = false;
+            }
+            else
+            {
+                rbSegmentDisabled.Checked = true;
+                rbSegmentEnabled.Checked = false;
+            }
+
+            cbBasketOption.SelectedIndex = ((*current).basketOption);
+
+            GC.KeepAlive(this);
+        }
+
+        private void loadDefaultMenu()
+        {
+            Bitmap defaultImage = new Bitmap(70, 70);
+            int j;
+            int i = 0;
+
+            if (0 < defaultImage.Height)
+            {
+                do
+                {
+                    j = 0;
+                    if (0 < defaultImage.Width)
+                    {
+                        do
+                        {
+                            Color backColor = Color.White;
+                            defaultImage.SetPixel(j, i, backColor);
+                            j++;
+                        } while (j < defaultImage.Width);
+                    }
+                    i += 1;
+                } while (i < defaultImage.Height);
+            }
+
+            lstProductImages.Images.Clear();
+            lstProductImages.Images.Add(defaultImage);
+            j = 0;
+            if (0 < lstDefaultProductImages.Images.Count)
+             {
+                do
+                {
+                    ImageList temp;
+                    temp = this.lstDefaultProductImages;
+		            lstProductImages.Images.Add(temp.Images[j]);
+                    j += 1;
+                } while (j < lstDefaultProductImages.Images.Count);
+            }
+            JC6Menus_loadDefaultLibrary();
+            GC.KeepAlive(this);
+        }
+
+
+        private unsafe void SegmentedCookTnput(Object paraObject, Product* productPtr)
+        {
+            int valueMin = 0;
+            int cookTempValueMax = 500;
+            int cookFlexValueMax = 100;
+            int SegmentedTime = 0;
+
+            for(SegmentedTime=0; SegmentedTime<12; SegmentedTime++)
+            {
+                if (Object.Equals(paraObject, txtSCCookTemp[SegmentedTime]))
+                {
+                    Point location = txtSCCookTemp[SegmentedTime].Location;
+                    Point temp4 = txtSCCookTemp[SegmentedTime].Location;
+                    Point nudlocation = new Point(temp4.X, (location.Y + 1));
+
+                    nudSCDecimalInput.Location = nudlocation;
+                    nudSCDecimalInput.Tag = txtSCCookTemp[SegmentedTime];
+                    decimal nudValueMIn = (decimal)valueMin;
+                    nudSCDecimalInput.Minimum = nudValueMIn;
+                    decimal nudValueMax = (decimal)cookTempValueMax;
+                    nudSCDecimalInput.Maximum = nudValueMax;
+
+                    decimal nudSegmentedCookTemp = (decimal) (*(ushort*)((byte*) productPtr + ((SegmentedTime + 99) * 6)));
+
+                    nudSCDecimalInput.Value = nudSegmentedCookTemp;
+                    nudSCDecimalInput.Visible = true;
+                    nudSCDecimalInput.Focus();
+
+
+                    SegmentedTime = 12;
+
+                }
+                else
+                {
+                    if (Object.Equals(paraObject, txtSCCookFlex[SegmentedTime]))
+                    {
+
+                        Point location1 = txtSCCookFlex[SegmentedTime].Location;
+                        Point temp5 = txtSCCookFlex[SegmentedTime].Location;
+                        Point nudlocation1 = new Point(temp5.X, (location1.Y + 1));
+
+                        nudSCDecimalInput.Location = nudlocation1;
+                        nudSCDecimalInput.Tag = txtSCCookFlex[SegmentedTime];
+                        decimal nudValueMIn1 = (decimal)valueMin;
+                        nudSCDecimalInput.Minimum = nudValueMIn1;
+                        decimal nudValueMax1 = (decimal)cookFlexValueMax;
+                        nudSCDecimalInput.Maximum = nudValueMax1;
+
+                        decimal nudSegmentedCookTemp1 = (decimal)(*((byte*)productPtr + (SegmentedTime * 6 + 596)));
+
+                        nudSCDecimalInput.Value = nudSegmentedCookTemp1;
+                        nudSCDecimalInput.Visible = true;
+                        nudSCDecimalInput.Focus();
+
+
+                        SegmentedTime = 12;
+                    }
+                    else
+                    {
+                        if (Object.Equals(paraObject, txtSCCookTime[SegmentedTime]))
+                        {
+                            Point location2 = txtSCCookTime[SegmentedTime].Location;
+                            Point temp6 = txtSCCookTime[SegmentedTime].Location;
+                            Point dtplocation = new Point(temp6.X, (location2.Y + 1));
+
+                            dtpSCTimeInput.Location = dtplocation;
+                            dtpSCTimeInput.Tag = txtSCCookTime[SegmentedTime];
+                            dtpSCTimeInput.Visible = true;
+
+
+                            DateTime segmentedTimetemp;
+                            DateTime segmentedTime;
+
+                            segmentedTimetemp = Utility_getTimeValue(*(ushort*)((byte*)productPtr + (SegmentedTime * 6 + 592)));
+
+                            segmentedTime = segmentedTimetemp;
+                            dtpSCTimeInput.Value = segmentedTime;
+                            dtpSCTimeInput.Focus();
+                        }
+                    }
+                }
+            }
+             GC.KeepAlive(this);
+         }
+
+        private unsafe void editUserInput(Object paraObject)
+        {
+		
+            int valueMin = 0;
+            int cookTempValueMax = 500;
+            int cookFlexValueMax = 100;
+
+            Product* currentProductPtr;
+            ProductLibrary* productLibraryPtr;
+
+            productLibraryPtr = JC6Menus_getProductsMenu();
+            currentProductPtr = (Product*)((byte*)productLibraryPtr + (((currentProduct * sizeof(Product)) + 352) / 1)); 
+
+	
+            if (Object.Equals(paraObject, txtProductName))
+            {
+                Point location = txtProductName.Location;
+                Point temp1 = txtProductName.Location;
+                Point newlocation = new Point(temp1.X, (location.Y + 1));
+
+                txtNameInput.Location = newlocation;
+                String unicodeString;
+                unicodeString = Utility_convertUtf8ToUnicode((SByte*)((byte*)currentProductPtr + (((currentInputLanguage * 58) + 3) / 1))); 
+                txtNameInput.vSetText(unicodeString);
+                txtNameInput.Tag = txtProductName;
+                txtNameInput.Visible = true;
+                txtNameInput.Focus();
+                txtNameInput.SelectAll();
+
+                this.nameOldValue = this.txtNameInput.Text;
+            }
+            else if (Object.Equals(paraObject, txtCookTemp))
+            {
+                Point location1 = txtCookTemp.Location;
+                Point temp2 = txtCookTemp.Location;
+                Point nudlocation = new Point(temp2.X, (location1.Y + 1));
+
+                nudDecimalInput.Location = nudlocation;
+                nudDecimalInput.Tag = txtCookTemp;
+                Decimal nudValueMIn = (Decimal)valueMin;
+                nudDecimalInput.Minimum = nudValueMIn;
+                Decimal nudValueMax = (Decimal)cookTempValueMax;
+                nudDecimalInput.Maximum = nudValueMax;
+                Decimal nudSetTemprature = (Decimal)((*currentProductPtr).setTemperature);
+                nudDecimalInput.Value = nudSetTemprature;
+
+                nudDecimalInput.Visible = true;
+                nudDecimalInput.Focus();
+
+		        if(0 == (*currentProductPtr).SegmentedCookEn)
+		        {
+                    txtSCCookTemp[0].Text = System.Convert.ToString(((*currentProductPtr).setTemperature));
+                    (*currentProductPtr).temp1 = (*currentProductPtr).setTemperature;
+                }
+            }
+            else if (Object.Equals(paraObject, txtCookTime))
+            {
+                Point location = txtCookTime.Location;
+                Point temp6 = txtCookTime.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Tag = txtCookTime;
+                dtpTimeInput.Visible = true;
+                DateTime tempTime;
+                DateTime timeString;
+
+                tempTime = Utility_getTimeValue((*currentProductPtr).setBaseMinutes);
+                timeString = tempTime;
+                dtpTimeInput.Value = timeString;
+                dtpTimeInput.Focus();
+
+		        if(0 == (*currentProductPtr).SegmentedCookEn)
+		        {
+                    txtSCCookTime[0].Text = Utility_getTimeString((*currentProductPtr).setBaseMinutes);
+                    (*currentProductPtr).time1 = (*currentProductPtr).setBaseMinutes;
+                }
+            }
+            else if (Object.Equals(paraObject, txtCookFlex))
+            {
+                Point location = txtCookFlex.Location;
+                Point temp4 = txtCookFlex.Location;
+                Point nudlocation = new Point(temp4.X, (location.Y + 1));
+
+                nudDecimalInput.Location = nudlocation;
+                nudDecimalInput.Tag = txtCookFlex;
+                Decimal nudValueMIn = (Decimal)valueMin;
+                nudDecimalInput.Minimum = nudValueMIn;
+                Decimal nudValueMax = (Decimal)cookFlexValueMax;
+                nudDecimalInput.Maximum = nudValueMax;
+                Decimal nudFlexMinutes = (Decimal)((*currentProductPtr).setFlexMinutes);
+                nudDecimalInput.Value = nudFlexMinutes;
+                nudDecimalInput.Visible = true;
+                nudDecimalInput.Focus();
+		        if(0 == (*currentProductPtr).SegmentedCookEn)
+		        {
+                    txtSCCookFlex[0].Text = System.Convert.ToString(((*currentProductPtr).setFlexMinutes));
+                    (*currentProductPtr).flexTime1 = (*currentProductPtr).setFlexMinutes;
+                }
+             }
+            else if (Object.Equals(paraObject, txtFilterCount))
+            {
+
+                Point location = txtFilterCount.Location;
+                Point temp4 = txtFilterCount.Location;
+                Point nudlocation = new Point(temp4.X, (location.Y + 1));
+
+                nudDecimalInput.Location = nudlocation;
+                nudDecimalInput.Tag = txtFilterCount;
+                Decimal nudValueMIn = (Decimal)valueMin;
+                nudDecimalInput.Minimum = nudValueMIn;
+                Decimal nudValueMax = (Decimal)cookFlexValueMax;
+                nudDecimalInput.Maximum = nudValueMax;
+                Decimal nudFlexMinutes = (Decimal)((*currentProductPtr).totalFilterCount);
+                nudDecimalInput.Value = nudFlexMinutes;
+                nudDecimalInput.Visible = true;
+                nudDecimalInput.Focus();
+            }
+            else if (Object.Equals(paraObject, txtHoldTime))
+            {
+                Point location = txtHoldTime.Location;
+                Point temp6 = txtHoldTime.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Tag = txtHoldTime;
+                dtpTimeInput.Visible = true;
+                DateTime tempHoldTime;
+                DateTime holdtimestrimg;
+
+                tempHoldTime = Utility_getTimeValue1((*currentProductPtr).holdTime);
+                holdtimestrimg = tempHoldTime;
+                dtpTimeInput.Value = holdtimestrimg;
+                dtpTimeInput.Focus();
+            }
+            else if (Object.Equals(paraObject, txtInstantOn))
+            {
+                Point location = txtInstantOn.Location;
+                Point temp6 = txtInstantOn.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Tag = txtInstantOn;
+                dtpTimeInput.Visible = true;
+                DateTime tempInstantOn;
+                DateTime instantstrimg;
+
+                tempInstantOn = Utility_getTimeValue1((*currentProductPtr).instantOn);
+                instantstrimg = tempInstantOn;
+                dtpTimeInput.Value = instantstrimg;
+                dtpTimeInput.Focus();
+            }
+
+            
+
+            else if (Object.Equals(paraObject, txtShake1Time))
+            {
+                Point location = txtShake1Time.Location;
+                Point temp6 = txtShake1Time.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Tag = txtShake1Time;
+                dtpTimeInput.Visible = true;
+                DateTime tempShake1Time;
+                DateTime timeString;
+
+                tempShake1Time = Utility_getTimeValue((*currentProductPtr).shakeSet1);
+                timeString = tempShake1Time;
+                dtpTimeInput.Value = timeString;
+                dtpTimeInput.Focus();
+            }
+            else if (Object.Equals(paraObject, txtShake2Time))
+            {
+                Point location = txtShake2Time.Location;
+                Point temp6 = txtShake2Time.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Tag = txtShake2Time;
+                dtpTimeInput.Visible = true;
+                DateTime tempShakeTime;
+                DateTime timeString;
+
+                tempShakeTime = Utility_getTimeValue((*currentProductPtr).shakeSet2);
+                 
+                    timeString = tempShakeTime;
+                    dtpTimeInput.Value = timeString;
+                    dtpTimeInput.Focus();
+            }
+            else if (Object.Equals(paraObject, txtSCShake1Time))
+            {
+                Point location = txtSCShake1Time.Location;
+                Point temp6 = txtSCShake1Time.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpSCTimeInput.Location = dtplocation;
+                dtpSCTimeInput.Tag = txtSCShake1Time;
+                dtpSCTimeInput.Visible = true;
+                DateTime tempScShakeTime;
+                DateTime timeString;
+
+                tempScShakeTime = Utility_getTimeValue((*currentProductPtr).shakeSet1);
+                   
+                    timeString = tempScShakeTime;
+                    dtpSCTimeInput.Value = timeString;
+
+                    dtpSCTimeInput.Focus();
+            }
+            else if (Object.Equals(paraObject, txtSCShake2Time))
+            {
+                Point location = txtSCShake2Time.Location;
+                Point temp6 = txtSCShake2Time.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpSCTimeInput.Location = dtplocation;
+                dtpSCTimeInput.Tag = txtSCShake2Time;
+                dtpSCTimeInput.Visible = true;
+                DateTime tempScShakeTime2;
+                DateTime timeString2;
+
+                tempScShakeTime2 = Utility_getTimeValue((*currentProductPtr).shakeSet2);
+                    
+                    timeString2 = tempScShakeTime2;
+                    dtpSCTimeInput.Value = timeString2;
+                    dtpSCTimeInput.Focus();
+            }
+            else if (Object.Equals(paraObject, txtSCShake3Time))
+            {
+                Point location = txtSCShake3Time.Location;
+                Point temp6 = txtSCShake3Time.Location;
+                Point dtplocation = new Point(temp6.X, (location.Y + 1));
+
+                dtpSCTimeInput.Location = dtplocation;
+                dtpSCTimeInput.Tag = txtSCShake3Time;
+                dtpSCTimeInput.Visible = true;
+                DateTime tempScShakeTime3;
+                DateTime timeString3;
+
+                tempScShakeTime3 = Utility_getTimeValue((*currentProductPtr).shakeSet3);
+                    
+                timeString3 = tempScShakeTime3;
+                    dtpSCTimeInput.Value = timeString3;
+                    dtpSCTimeInput.Focus();
+            }
+            else
+            {
+
+                SegmentedCookTnput(paraObject, currentProductPtr);
+            }
+   }
+
+    private unsafe Boolean readDecimalInput()
+    {
+
+        int nudValue;
+        Product* currentProductPtr;
+        ProductLibrary* productLibraryPtr;
+        Boolean valid = true;
+
+        productLibraryPtr = JC6Menus_getProductsMenu();
+        currentProductPtr = (Product*)((byte*)productLibraryPtr + (((currentProduct * sizeof(Product)) + 352) / 1) );
+
+        nudValue = (int) this.nudSCDecimalInput.Value;
+        int i = 0;
+             do
+             {
+                 Label temp1;
+                 temp1 = txtSCCookTemp[i];
+                 if (Object.Equals(this.nudSCDecimalInput.Tag, temp1))
+                 {
+                     String warning1;
+                     String str2;
+                     String str3;
+                     String warning2;
+                     String str4;
+                     String str5;
+                     if ((uint)(nudValue - 32) > 343)
+                     {
+                         valid = false;
+                     }
+                     else
+                     {
+                         valid = true;
+                     }
+
+                     if (valid)
+                     {
+                         txtSCCookTemp[i].Text = System.Convert.ToString(nudValue);
+
+                         (*(ushort*)((byte*)currentProductPtr + ((i + 99) * 6))) = (ushort)nudValue;
+
+                         if (i == 0)
+                         {
+                             (*currentProductPtr).temp1 = (ushort)nudValue;
+                             (*currentProductPtr).setTemperature = (ushort)nudValue;
+                             if (0 == (*productLibraryPtr).tempMetric)
+                             {
+                                 str4 = "\u00b0C";
+                             }
+                             else
+                             {
+                                 str4 = "\u00b0F";
+                             }
+                             txtCookTemp.Text = System.Convert.ToString(nudValue) + str4;
+                         }
+                         if (0 == (*productLibraryPtr).tempMetric)
+                         {
+                             str3 = "\u00b0C";
+                             txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + str3;
+                         }
+                         else
+                         {
+                             str2 = "\u00b0F";
+                             txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + str2;
+                         }
+                         i = 12;
+                     }
+                     else if ((*productLibraryPtr).tempMetric == 0)
+                     {
+                         warning1 = "Warning";
+                         str5 = "\u00b0C";
+                         String str6;
+                         str6 = "\u00b0C to ";
+                         MessageBox.Show("Value is out of valid range! Valid range is from " + System.Convert.ToString(0) + str6 + System.Convert.ToString(190) + str5, warning1, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                     }
+                     else
+                     {
+                         warning2 = "Warning";
+                         str4 = "\u00b0F";
+                         String str7;
+                         str7 = "\u00b0F to ";
+                         MessageBox.Show("Value is out of valid range! Valid range is from " + System.Convert.ToString(32) + str7 + System.Convert.ToString(375) + str4, warning2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                     }
+                 }
+                 else
+                 {
+                     Label temp2;
+                     temp2 = txtSCCookFlex[i];
+                     if (Object.Equals(this.nudSCDecimalInput.Tag, temp2))
+                     {
+                         String warning3;
+                         String str3;
+                         if ((uint)nudValue > 9)
+                         {
+                             valid = false;
+                         }
+                         else
+                         {
+                             valid = true;
+                         }
+                         if (valid)
+                         {
+                             txtSCCookFlex[i].Text = System.Convert.ToString(nudValue);
+                             (*((byte*)currentProductPtr + (i * 6 + 596))) = (byte)nudValue;
+
+                             if (i == 0)
+                             {
+                                 (*currentProductPtr).flexTime1 = (byte)nudValue;
+                                 (*currentProductPtr).setFlexMinutes = (byte)nudValue;
+                                 txtCookFlex.Text = System.Convert.ToString(nudValue);
+                             }
+                         }
+                         else
+                         {
+                             warning3 = "Warning";
+                             str3 = " to ";
+                             MessageBox.Show("Value is out of valid range! Valid range is from " + System.Convert.ToString(0) + str3 + System.Convert.ToString(9), warning3, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                         }
+                         i = 12;
+                     }
+                 }
+                 i += 1;
+             } while (i < 12);
+                 
+            GC.KeepAlive(this);
+            return valid;
+        }
+    }
+}

@@ -1,0 +1,840 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace DorneVex
+{
+	public partial class frmMain : Form
+	{
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool readTimeInput()
+		{
+			bool result = true;
+			int num = 0;
+			byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 692 + 352;
+			ushort* cookTimeSeconds = (ushort*)(ptr + 586);
+			ushort* shake1Seconds = (ushort*)(ptr + 670);
+			ushort* shake2Seconds = (ushort*)(ptr + 676);
+			ushort* shake3Seconds = (ushort*)(ptr + 682);
+			int num2 = Module1.Utility_getTimeSeconds(this.dtpSCTimeInput.Value);
+			string text = Module1.Utility_getTimeString(this.dtpSCTimeInput.Value);
+			if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCShake1Time))
+			{
+				if (num2 < *cookTimeSeconds && (*shake2Seconds > num2 || *shake2Seconds == 0) && (*shake3Seconds > num2 || *shake3Seconds == 0))
+				{
+					result = true;
+				}
+				else
+				{
+					result = false;
+				}
+				if (result)
+				{
+					this.txtSCShake1Time.Text = text;
+					*shake1Seconds = (ushort)num2;
+				}
+				else if (*shake2Seconds == 0 && *shake3Seconds == 0)
+				{
+					MessageBox.Show("Value is out of valid range! Value must be less than cook time", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+				else
+				{
+					MessageBox.Show("Value is out of valid range! Value must be less than cook time\nand less than shake 2 and shake3 times", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+			else if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCShake2Time))
+			{
+				if (num2 < *cookTimeSeconds && (*shake3Seconds > num2 || *shake3Seconds == 0) && *shake1Seconds < num2)
+				{
+					result = true;
+				}
+				else
+				{
+					result = false;
+				}
+				if (result)
+				{
+					this.txtSCShake2Time.Text = text;
+					*shake2Seconds = (ushort)num2;
+				}
+				else if (*shake3Seconds != 0)
+				{
+					MessageBox.Show("Value is out of valid range! Value must be less than cook time, less than shake 3 time and greater than shake1 time", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+				else
+				{
+					MessageBox.Show("Value is out of valid range! Value must be less than cook time", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+			else if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCShake3Time))
+			{
+				if (num2 < *cookTimeSeconds && num2 > *shake2Seconds && num2 > *shake1Seconds)
+				{
+					result = true;
+				}
+				else
+				{
+					result = false;
+				}
+				if (result)
+				{
+					this.txtSCShake3Time.Text = text;
+					*shake3Seconds = (ushort)num2;
+				}
+				else
+				{
+					MessageBox.Show("Value is out of valid range! Value must be less than cook time and greater than shake1 and shake2 times", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+			else
+			{
+				for (int i = 0; i < 12; i++)
+				{
+					Label label = this.txtSCCookTime[i];
+					if (object.Equals(this.dtpSCTimeInput.Tag, label))
+					{
+						int num3 = 0;
+						int num4 = 0;
+						int num5 = 0;
+						if (i >= 2)
+						{
+							byte* ptr2 = ptr + 598;
+							int num6 = ((i - 2) >> 1) + 1;
+							num5 = num6 << 1;
+							do
+							{
+								num3 = *(ushort*)(ptr2 - 6) + num3;
+								num4 = *(ushort*)ptr2 + num4;
+								ptr2 += 12;
+							}
+							while (--num6 > 0);
+						}
+						if (num5 < i)
+						{
+							num = *(ushort*)(ptr + num5 * 6 + 592) + num;
+						}
+						num = num4 + num3 + num;
+						if (num <= *cookTimeSeconds && *cookTimeSeconds >= num + num2)
+						{
+							if (num2 <= 3600)
+							{
+								result = true;
+							}
+							else
+							{
+								result = false;
+							}
+							if (result)
+							{
+								this.txtSCCookTime[i].Text = text;
+								*(ushort*)(ptr + i * 6 + 592) = (ushort)num2;
+							}
+							else
+							{
+								MessageBox.Show("Value is out of valid range! Valid range is from " + Module1.Utility_getTimeString(0) + " to " + Module1.Utility_getTimeString(3600), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+							}
+						}
+						else
+						{
+							result = false;
+							MessageBox.Show("Value is out of valid range! Addition of Segmented cook times should be less than or equal to Total Cook Time", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						}
+						i = 12;
+					}
+				}
+			}
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		private void newMenuFile()
+		{
+			DialogResult dialogResult = MessageBox.Show("Save menu file?", "Save...", MessageBoxButtons.YesNoCancel);
+			bool proceed = dialogResult == DialogResult.No || (dialogResult == DialogResult.Yes && !this.isAnyGroupNameEmpty() && this.saveMenuFile());
+			if (proceed)
+			{
+				this.loadDefaultMenu();
+				this.menuFileName = "";
+				this.currentInputLanguage = 0;
+				this.cbInputLanguage.SelectedIndex = 0;
+				this.languageselection.SelectedIndex = this.currentInputLanguage;
+				this.SCcurrentInputLanguage = 0;
+				this.cbSCInputLanguage.SelectedIndex = 0;
+				this.languageselection.SelectedIndex = this.SCcurrentInputLanguage;
+				this.currentProduct = 0;
+				this.dgvMenuItems.FirstDisplayedScrollingRowIndex = 0;
+				this.loadProductNames();
+				this.loadSelectedProduct();
+				this.loadDefaultLaneData();
+				this.pnlMenuGroups.Visible = false;
+				this.pnlSegmentedCook.Visible = false;
+				this.pnlMenuProducts.Visible = true;
+				string text = "FQ4000 MenuSync" + " - ";
+				this.Text = text;
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool saveMenuFile()
+		{
+			byte* lanes = (byte*)Module1.JC6Menus_getProductsMenu() + 420754;
+			bool result;
+			if (lanes[0] != 0 && lanes[1] != 0 && lanes[2] != 0 && lanes[3] != 0 && lanes[4] != 0 && lanes[5] != 0 && lanes[6] != 0 && lanes[7] != 0 && lanes[8] != 0 && lanes[9] != 0 && lanes[10] != 0 && lanes[11] != 0)
+			{
+				if (this.menuFileName.Length > 0)
+				{
+					result = this.writeMenuFile(this.menuFileName);
+				}
+				else
+				{
+					result = this.saveAsNewMenuFile();
+				}
+			}
+			else
+			{
+				MessageBox.Show("Select Product In All Lanes ");
+				result = false;
+			}
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool saveAsNewMenuFile()
+		{
+			byte* lanes = (byte*)Module1.JC6Menus_getProductsMenu() + 420754;
+			bool flag = false;
+			if (lanes[0] != 0 && lanes[1] != 0 && lanes[2] != 0 && lanes[3] != 0 && lanes[4] != 0 && lanes[5] != 0 && lanes[6] != 0 && lanes[7] != 0 && lanes[8] != 0 && lanes[9] != 0 && lanes[10] != 0 && lanes[11] != 0)
+			{
+				if (!this.isAnyGroupNameEmpty() && this.dlgSaveFile.ShowDialog() == DialogResult.OK)
+				{
+					string fileName = this.dlgSaveFile.FileName;
+					if (this.writeMenuFile(fileName))
+					{
+						this.menuFileName = fileName;
+						flag = true;
+						string text = "FQ4000 MenuSync" + " - ";
+						int num = this.menuFileName.LastIndexOf('\\');
+						text += this.menuFileName.Substring(num + 1);
+						this.Text = text;
+					}
+				}
+			}
+			else
+			{
+				MessageBox.Show("Select Product In All Lanes ");
+			}
+			return flag;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private bool openMenuFile()
+		{
+			bool flag = false;
+			DialogResult dialogResult = MessageBox.Show("Save menu file?", "Save...", MessageBoxButtons.YesNoCancel);
+			bool proceed = dialogResult == DialogResult.No || (dialogResult == DialogResult.Yes && this.saveMenuFile());
+			if (proceed)
+			{
+				if (this.dlgOpenFile.ShowDialog() == DialogResult.OK)
+				{
+					string fileName = this.dlgOpenFile.FileName;
+					string text = "FQ4000 MenuSync" + " - ";
+					if (this.readMenuFile(fileName))
+					{
+						this.menuFileName = fileName;
+						flag = true;
+						int num = fileName.LastIndexOf('\\');
+						text += this.menuFileName.Substring(num + 1);
+					}
+					else
+					{
+						this.menuFileName = "";
+						this.loadDefaultMenu();
+					}
+					this.Text = text;
+					this.currentInputLanguage = 0;
+					this.cbInputLanguage.SelectedIndex = 0;
+					this.languageselection.SelectedIndex = this.currentInputLanguage;
+					this.SCcurrentInputLanguage = 0;
+					this.cbSCInputLanguage.SelectedIndex = 0;
+					this.languageselection.SelectedIndex = this.SCcurrentInputLanguage;
+					this.currentProduct = 0;
+					this.dgvMenuItems.FirstDisplayedScrollingRowIndex = 0;
+					this.loadProductNames();
+					this.loadSelectedProduct();
+					this.loadSelectionFeilds();
+					this.pnlMenuGroups.Visible = false;
+					this.pnlSegmentedCook.Visible = false;
+					this.pnlMenuProducts.Visible = true;
+				}
+			}
+			GC.KeepAlive(this);
+			return flag;
+		}
+
+		private unsafe void setGroupsView()
+		{
+			this.cbGroupLanguage.SelectedIndex = this.currentInputLanguage;
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu() + 352;
+			for (int num = 0; num != 40; num++)
+			{
+				this.dgvMenuGroupProducts.Rows[num].DefaultCellStyle.BackColor = SystemColors.Window;
+				this.dgvMenuGroupProducts.Rows[num].Cells[0].Value = Convert.ToString(num + 1);
+				this.dgvMenuGroupProducts.Rows[num].Cells[1].Value = false;
+				string cellValue = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + 3));
+				this.dgvMenuGroupProducts.Rows[num].Cells[2].Value = cellValue;
+				if (productsMenu[667] == 0)
+				{
+					this.dgvMenuGroupProducts.Rows[num].DefaultCellStyle.BackColor = SystemColors.Window;
+				}
+				productsMenu += 692;
+			}
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			if (productGroups[2] >= 8)
+			{
+				productGroups[2] = 0;
+			}
+			this.dgvMenuGroups.Rows.Clear();
+			byte b = productGroups[2];
+			if (b > 0)
+			{
+				this.dgvMenuGroups.Rows.Add((int)b);
+			}
+			this.lanegroup.Items.Clear();
+			for (int num3 = 0; num3 < productGroups[2]; num3++)
+			{
+				this.dgvMenuGroups.Rows[num3].Cells[0].Value = Convert.ToString(num3 + 1);
+				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + num3) * 28 + 39));
+				this.dgvMenuGroups.Rows[num3].Cells[1].Value = text;
+				this.dgvMenuGroups.Rows[num3].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
+				object[] items = new object[1];
+				items[0] = text;
+				this.lanegroup.Items.AddRange(items);
+			}
+			this.lanegroup.Items.Add("ALL RECIPE");
+			this.currentGroup = 0;
+			if (productGroups[2] > 0)
+			{
+				this.dgvMenuGroups.Rows[0].Selected = true;
+				this.loadSelectedGroup();
+				this.lblGroupName.Enabled = true;
+				this.txtGroupName.Enabled = true;
+				this.pnlGroupEnable.Enabled = true;
+			}
+			else
+			{
+				this.lblGroupName.Enabled = false;
+				this.txtGroupName.Enabled = false;
+				this.pnlGroupEnable.Enabled = false;
+				this.rbGroupDisabled.Checked = true;
+				this.txtGroupName.Text = "";
+			}
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void loadGroupAndProductNames()
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			this.lanegroup.Items.Clear();
+			for (int num = 0; num < productGroups[2]; num++)
+			{
+				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + num) * 28 + 39));
+				this.dgvMenuGroups.Rows[num].Cells[1].Value = text;
+				object[] items = new object[1];
+				items[0] = text;
+				this.lanegroup.Items.AddRange(items);
+			}
+			int num2 = 0;
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			for (int num3 = 0; num3 < 27680; num3 += 692)
+			{
+				string cellValue = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + num3 + 355));
+				this.dgvMenuGroupProducts.Rows[num2].Cells[2].Value = cellValue;
+				num2++;
+			}
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void loadSelectedGroup()
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + this.currentGroup) * 28 + 39));
+			if (3 == this.currentInputLanguage)
+			{
+				this.txtGroupName.MaxLength = 9;
+			}
+			else
+			{
+				this.txtGroupName.MaxLength = 10;
+			}
+			this.txtGroupName.Text = text;
+			if (1 == productGroups[this.currentGroup + 4])
+			{
+				this.rbGroupEnabled.Checked = true;
+			}
+			else
+			{
+				this.rbGroupDisabled.Checked = true;
+			}
+			if (this.lanegroup.SelectedItem != "ALL RECIPE")
+			{
+				this.dgvMenuGroups.Rows[this.currentGroup].Cells[1].Value = text;
+				Font font = new Font(this.dgvMenuGroups.Font, FontStyle.Bold);
+				if (0 < productGroups[2])
+				{
+					byte* ptr = productGroups + 4;
+					int i = 0;
+					do
+					{
+						if (1 == ptr[i])
+						{
+							this.dgvMenuGroups.Rows[i].DefaultCellStyle.Font = font;
+						}
+						else
+						{
+							this.dgvMenuGroups.Rows[i].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
+						}
+						i++;
+					}
+					while (i < productGroups[2]);
+				}
+				int num = 1 << this.currentGroup + 1;
+				byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+				this.lanesclear();
+				int num2 = 0;
+				int num3 = 0;
+				byte* ptr2 = productsMenu + 1017;
+				do
+				{
+					if ((ptr2[num3] & num) == num)
+					{
+						this.dgvMenuGroupProducts.Rows[num2].Cells[1].Value = true;
+						string text2 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + num3 + 355));
+						this.lane1.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane2.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane3.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane4.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane5.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane6.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane7.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane8.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane9.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane10.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane11.Items.AddRange(new object[]
+						{
+							text2
+						});
+						this.lane12.Items.AddRange(new object[]
+						{
+							text2
+						});
+					}
+					else
+					{
+						this.dgvMenuGroupProducts.Rows[num2].Cells[1].Value = false;
+					}
+					num2++;
+					num3 += 692;
+				}
+				while (num3 < 27680);
+			}
+			else if (this.lanegroup.SelectedItem == "ALL RECIPE")
+			{
+				this.lanesclear();
+				int num4 = 0;
+				int num5 = 0;
+				do
+				{
+					byte* productsMenu2 = (byte*)Module1.JC6Menus_getProductsMenu();
+					if (productsMenu2[num5 + 1019] != 0)
+					{
+						this.dgvMenuGroupProducts.Rows[num4].Cells[1].Value = true;
+						string text3 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu2 + this.currentInputLanguage * 58 + num5 + 355));
+						this.lane1.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane2.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane3.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane4.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane5.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane6.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane7.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane8.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane9.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane10.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane11.Items.AddRange(new object[]
+						{
+							text3
+						});
+						this.lane12.Items.AddRange(new object[]
+						{
+							text3
+						});
+					}
+					num4++;
+					num5 += 692;
+				}
+				while (num5 < 27680);
+			}
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void groupProductClicked(int index)
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + index * 692;
+			if (ptr[1019] != 0 && productGroups[2] > 0)
+			{
+				int num = 1 << this.currentGroup + 1;
+				if (Convert.ToBoolean(this.dgvMenuGroupProducts.Rows[index].Cells[1].Value))
+				{
+					this.dgvMenuGroupProducts.Rows[index].Cells[1].Value = false;
+					ptr[1017] = (byte)(ptr[1017] & ~num);
+				}
+				else
+				{
+					this.dgvMenuGroupProducts.Rows[index].Cells[1].Value = true;
+					ptr[1017] = (byte)(ptr[1017] | num);
+				}
+			}
+			GC.KeepAlive(this);
+		}
+
+		private void lanesclear()
+		{
+			this.lane1.Items.Clear();
+			this.lane2.Items.Clear();
+			this.lane3.Items.Clear();
+			this.lane4.Items.Clear();
+			this.lane5.Items.Clear();
+			this.lane6.Items.Clear();
+			this.lane7.Items.Clear();
+			this.lane8.Items.Clear();
+			this.lane9.Items.Clear();
+			this.lane10.Items.Clear();
+			this.lane11.Items.Clear();
+			this.lane12.Items.Clear();
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void SaveData(int lanegroupIndex, int laneProductIndex, int laneIndex)
+		{
+			int num = 0;
+			int num2 = 0;
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			int num3 = 1 << lanegroupIndex + 1;
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			byte* ptr = productsMenu + 1019;
+			if (lanegroupIndex == productGroups[2])
+			{
+				for (int i = 0; i < 40; i++)
+				{
+					if (*ptr != 0)
+					{
+						if (num2 == laneProductIndex)
+						{
+							num = i + 1;
+						}
+						num2++;
+					}
+					ptr += 692;
+				}
+				laneIndex--;
+			}
+			else
+			{
+				for (int j = 0; j < 40; j++)
+				{
+					if ((ptr[-2] & num3) == num3 && *ptr != 0)
+					{
+						if (num2 == laneProductIndex)
+						{
+							num = j + 1;
+						}
+						num2++;
+					}
+					ptr += 692;
+				}
+				laneIndex += lanegroupIndex * 24 + 23;
+			}
+			productsMenu[laneIndex + 420754] = (byte)num;
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void loadSelectionFeilds()
+		{
+			bool flag = true;
+			int num = 0;
+			int num2 = 0;
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			byte b = productGroups[2];
+			if (this.SelectLaneGroup > b)
+			{
+				this.SelectLaneGroup = b + 1;
+			}
+			int num3 = 1 << this.SelectLaneGroup;
+			this.pnlMenuProducts.Visible = false;
+			this.pnllanes.Visible = true;
+			this.pnlMenuGroups.Visible = false;
+			this.pnlSegmentedCook.Visible = false;
+			if (this.lanegroup.SelectedIndex == -1)
+			{
+				this.lanesclear();
+			}
+			this.languageselection.SelectedIndex = this.SelectLaneLanguage - 1;
+			this.lanegroup.SelectedIndex = this.SelectLaneGroup - 1;
+			for (int num4 = 1; num4 <= 24; num4++)
+			{
+				int num5 = this.SelectLaneGroup;
+				if (num5 <= 0)
+				{
+					break;
+				}
+				if (num5 == productGroups[2] + 1)
+				{
+					int num9 = productsMenu[num4 + 420753];
+					if (num9 != 0)
+					{
+						num9--;
+						if (productsMenu[num9 * 692 + 1019] != 0)
+						{
+							bool flag3 = false;
+							int num10 = 0;
+							byte* ptr4 = productsMenu + 1019;
+							do
+							{
+								if (*ptr4 != 0)
+								{
+									if (num10 == num9)
+									{
+										num = num2;
+										flag3 = true;
+									}
+									num2++;
+								}
+								num10++;
+								ptr4 += 692;
+							}
+							while (num10 < 40);
+							num2 = 0;
+							if (flag3 == flag)
+							{
+								switch (num4)
+								{
+								case 1:
+									this.lane1.SelectedIndex = num;
+									break;
+								case 2:
+									this.lane2.SelectedIndex = num;
+									break;
+								case 3:
+									this.lane3.SelectedIndex = num;
+									break;
+								case 4:
+									this.lane4.SelectedIndex = num;
+									break;
+								case 5:
+									this.lane5.SelectedIndex = num;
+									break;
+								case 6:
+									this.lane6.SelectedIndex = num;
+									break;
+								case 7:
+									this.lane7.SelectedIndex = num;
+									break;
+								case 8:
+									this.lane8.SelectedIndex = num;
+									break;
+								case 9:
+									this.lane9.SelectedIndex = num;
+									break;
+								case 10:
+									this.lane10.SelectedIndex = num;
+									break;
+								case 11:
+									this.lane11.SelectedIndex = num;
+									break;
+								case 12:
+									this.lane12.SelectedIndex = num;
+									break;
+								}
+							}
+						}
+					}
+				}
+				else
+				{
+					int num6 = productsMenu[num4 + num5 * 24 + 420753];
+					if (num6 != 0)
+					{
+						num6--;
+						byte* ptr2 = productsMenu + num6 * 692;
+						if ((ptr2[1017] & num3) == num3 && ptr2[1019] != 0)
+						{
+							bool flag2 = false;
+							int num7 = 0;
+							byte* ptr3 = productsMenu + 1019;
+							do
+							{
+								if ((ptr3[-2] & num3) == num3 && *ptr3 != 0)
+								{
+									if (num7 == num6)
+									{
+										num = num2;
+										flag2 = true;
+									}
+									num2++;
+								}
+								num7++;
+								ptr3 += 692;
+							}
+							while (num7 < 40);
+							num2 = 0;
+							if (flag2 == flag)
+							{
+								switch (num4)
+								{
+								case 1:
+									this.lane1.SelectedIndex = num;
+									break;
+								case 2:
+									this.lane2.SelectedIndex = num;
+									break;
+								case 3:
+									this.lane3.SelectedIndex = num;
+									break;
+								case 4:
+									this.lane4.SelectedIndex = num;
+									break;
+								case 5:
+									this.lane5.SelectedIndex = num;
+									break;
+								case 6:
+									this.lane6.SelectedIndex = num;
+									break;
+								case 7:
+									this.lane7.SelectedIndex = num;
+									break;
+								case 8:
+									this.lane8.SelectedIndex = num;
+									break;
+								case 9:
+									this.lane9.SelectedIndex = num;
+									break;
+								case 10:
+									this.lane10.SelectedIndex = num;
+									break;
+								case 11:
+									this.lane11.SelectedIndex = num;
+									break;
+								case 12:
+									this.lane12.SelectedIndex = num;
+									break;
+								}
+							}
+						}
+					}
+				}
+			}
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void loadDefaultLaneData()
+		{
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			byte* start = productsMenu + 420755;
+			byte* ptr = start;
+			int num = 0;
+			while (ptr - start < 6)
+			{
+				if (productsMenu[num * 692 + 1019] != 0)
+				{
+					byte num2 = (byte)(num + 1);
+					ptr[-1] = num2;
+					*ptr = num2;
+					ptr[5] = num2;
+					ptr[6] = num2;
+					ptr += 2;
+				}
+				if (ptr - start < 6 && num == 39)
+				{
+					byte b = productsMenu[420754];
+					productsMenu[420756] = b;
+					productsMenu[420757] = b;
+					productsMenu[420758] = b;
+					productsMenu[420759] = b;
+					productsMenu[420762] = b;
+					productsMenu[420763] = b;
+					productsMenu[420764] = b;
+					productsMenu[420765] = b;
+				}
+				num++;
+				if (num >= 40)
+				{
+					break;
+				}
+			}
+			GC.KeepAlive(this);
+		}
+	}
+}
