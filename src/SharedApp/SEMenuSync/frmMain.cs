@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -834,6 +836,281 @@ namespace DorneVex
 					break;
 				}
 			}
+			GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// Writes the value being edited in the control into the current product and shows it.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool readUserInput(object control)
+		{
+			bool result = true;
+			ProductLibrary* productsMenu = Module1.JC6Menus_getProductsMenu();
+			Product* product = (Product*)((byte*)productsMenu + this.currentProduct * 692 + 352);
+			if (object.Equals(control, this.dtpSCTimeInput))
+			{
+				result = this.readTimeInput();
+			}
+			else if (object.Equals(control, this.nudSCDecimalInput))
+			{
+				result = this.readDecimalInput();
+			}
+			else if (object.Equals(control, this.nudDecimalInput))
+			{
+				int value = (int)this.nudDecimalInput.Value;
+				if (object.Equals(this.nudDecimalInput.Tag, this.txtCookTemp))
+				{
+					result = value >= 32 && value <= 375;
+					if (result)
+					{
+						(*product).setTemperature = (ushort)value;
+						this.txtCookTemp.Text = Convert.ToString(value) + ((*productsMenu).tempMetric == 0 ? "\u00b0C" : "\u00b0F");
+						if ((*product).SegmentedCookEn == 0)
+						{
+							(*product).temp1 = (ushort)value;
+							this.txtSCCookTemp[0].Text = this.txtCookTemp.Text;
+						}
+					}
+					else
+					{
+						string range = (*productsMenu).tempMetric == 0 ? "0\u00b0C to 190\u00b0C" : "32\u00b0F to 375\u00b0F";
+						MessageBox.Show("Value is out of valid range! Valid range is from " + range, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					}
+				}
+				else if (object.Equals(this.nudDecimalInput.Tag, this.txtCookFlex))
+				{
+					result = value >= 0 && value <= 9;
+					if (result)
+					{
+						(*product).setFlexMinutes = (byte)value;
+						this.txtCookFlex.Text = Convert.ToString(value);
+						if ((*product).SegmentedCookEn == 0)
+						{
+							(*product).flexTime1 = (byte)value;
+							this.txtSCCookFlex[0].Text = this.txtCookFlex.Text;
+						}
+					}
+					else
+					{
+						MessageBox.Show("Value is out of valid range! Valid range is from 0 to 9", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					}
+				}
+				else if (object.Equals(this.nudDecimalInput.Tag, this.txtFilterCount))
+				{
+					(*product).totalFilterCount = (byte)value;
+					this.txtFilterCount.Text = Convert.ToString(value);
+				}
+			}
+			else if (object.Equals(control, this.dtpTimeInput))
+			{
+				int seconds = Module1.Utility_getTimeSeconds(this.dtpTimeInput.Value);
+				if (object.Equals(this.dtpTimeInput.Tag, this.txtCookTime))
+				{
+					result = seconds <= 3600;
+					if (result)
+					{
+						(*product).setBaseMinutes = (ushort)seconds;
+						this.txtCookTime.Text = Module1.Utility_getTimeString(seconds);
+						this.txtSCTotalTime.Text = this.txtCookTime.Text;
+						if ((*product).SegmentedCookEn == 0)
+						{
+							(*product).time1 = (ushort)seconds;
+							this.txtSCCookTime[0].Text = this.txtCookTime.Text;
+						}
+					}
+					else
+					{
+						MessageBox.Show("Value is out of valid range! Valid range is from " + Module1.Utility_getTimeString(0) + " to " + Module1.Utility_getTimeString(3600), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					}
+				}
+				else if (object.Equals(this.dtpTimeInput.Tag, this.txtShake1Time) || object.Equals(this.dtpTimeInput.Tag, this.txtShake2Time))
+				{
+					/* The alarms follow the same rules as on the cooking mode panel. */
+					bool shake1 = object.Equals(this.dtpTimeInput.Tag, this.txtShake1Time);
+					this.dtpSCTimeInput.Value = this.dtpTimeInput.Value;
+					this.dtpSCTimeInput.Tag = shake1 ? this.txtSCShake1Time : this.txtSCShake2Time;
+					result = this.readTimeInput();
+					((Label)this.dtpTimeInput.Tag).Text = ((Label)this.dtpSCTimeInput.Tag).Text;
+				}
+				else if (object.Equals(this.dtpTimeInput.Tag, this.txtHoldTime))
+				{
+					(*product).holdTime = (ushort)seconds;
+					this.txtHoldTime.Text = Module1.Utility_getTimeString1(seconds);
+				}
+				else if (object.Equals(this.dtpTimeInput.Tag, this.txtInstantOn))
+				{
+					(*product).instantOn = (ushort)seconds;
+					this.txtInstantOn.Text = Module1.Utility_getTimeString1(seconds);
+				}
+			}
+			else if (object.Equals(control, this.txtNameInput))
+			{
+				string name = this.txtNameInput.szGetText();
+				Module1.Utility_convertUnicodeToUtf8(name, (sbyte*)product + this.currentInputLanguage * 58 + 3, 58);
+				this.txtProductName.Text = name;
+				this.txtSCProductName.Text = name.Replace("\n", " ");
+				this.dgvMenuItems.Rows[this.currentProduct].Cells[1].ToolTipText = name;
+				this.dgvMenuItems.Rows[this.currentProduct].Cells[1].Value = name.Replace("\n", " ");
+			}
+			else if (object.Equals(control, this.rbProductEnabled))
+			{
+				(*product).productDBEnable = (byte)(this.rbProductEnabled.Checked ? 1 : 0);
+			}
+			else if (object.Equals(control, this.rbAIFEnabled))
+			{
+				(*product).AIFEnable = (byte)(this.rbAIFEnabled.Checked ? 1 : 0);
+			}
+			else if (object.Equals(control, this.cbBasketOption))
+			{
+				(*product).basketOption = (byte)this.cbBasketOption.SelectedIndex;
+			}
+			else if (object.Equals(control, this.rbSegmentEnabled))
+			{
+				bool segmented = this.rbSegmentEnabled.Checked;
+				(*product).SegmentedCookEn = (byte)(segmented ? 1 : 0);
+				this.txtCookFlex.Enabled = !segmented;
+				this.txtShake1Time.Enabled = !segmented;
+				this.txtShake2Time.Enabled = !segmented;
+				this.lblCookFlex.Enabled = !segmented;
+				this.lblCookingMode.Enabled = segmented;
+				this.lblShake1.Enabled = !segmented;
+				this.lblShake2.Enabled = !segmented;
+			}
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		/// <summary>
+		/// The menu file: the products, the groups, then the images added to the image list.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool writeMenuFile(string path)
+		{
+			bool result = true;
+			byte[] productsMenu = new byte[sizeof(ProductLibrary)];
+			byte[] productGroups = new byte[sizeof(ProductGroups_Tag)];
+			Marshal.Copy((IntPtr)Module1.JC6Menus_getProductsMenu(), productsMenu, 0, productsMenu.Length);
+			Marshal.Copy((IntPtr)Module1.JC6Menus_getProductGroups(), productGroups, 0, productGroups.Length);
+			int firstAddedImage = this.lstDefaultProductImages.Images.Count + 1;
+			try
+			{
+				using (BinaryWriter writer = new BinaryWriter(File.Create(path)))
+				{
+					writer.Write(productsMenu);
+					writer.Write(productGroups);
+					writer.Write(this.lstProductImages.Images.Count - firstAddedImage);
+					for (int i = firstAddedImage; i < this.lstProductImages.Images.Count; i++)
+					{
+						MemoryStream image = new MemoryStream();
+						this.lstProductImages.Images[i].Save(image, ImageFormat.Png);
+						writer.Write((int)image.Length);
+						writer.Write(image.ToArray());
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("Can not write menu file. " + ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				result = false;
+			}
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool readMenuFile(string path)
+		{
+			bool result = false;
+			try
+			{
+				byte[] data = File.ReadAllBytes(path);
+				int librarySize = sizeof(ProductLibrary);
+				int groupsSize = sizeof(ProductGroups_Tag);
+				if (data.Length >= librarySize + groupsSize)
+				{
+					this.loadDefaultMenu();
+					Marshal.Copy(data, 0, (IntPtr)Module1.JC6Menus_getProductsMenu(), librarySize);
+					Marshal.Copy(data, librarySize, (IntPtr)Module1.JC6Menus_getProductGroups(), groupsSize);
+					BinaryReader reader = new BinaryReader(new MemoryStream(data, librarySize + groupsSize, data.Length - librarySize - groupsSize));
+					for (int count = reader.ReadInt32(); count > 0; count--)
+					{
+						this.lstProductImages.Images.Add(Image.FromStream(new MemoryStream(reader.ReadBytes(reader.ReadInt32()))));
+					}
+					result = true;
+				}
+			}
+			catch (Exception)
+			{
+				result = false;
+			}
+			if (!result)
+			{
+				MessageBox.Show("Invalid menu file", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		/// <summary>
+		/// Empties the current product's slot and every lane that held it.
+		/// </summary>
+		private unsafe void deleteSelectedProduct()
+		{
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			byte* product = productsMenu + this.currentProduct * 692 + 352;
+			for (int i = 0; i < 692; i++)
+			{
+				product[i] = 0;
+			}
+			for (byte* lane = productsMenu + 420754; lane < productsMenu + sizeof(ProductLibrary); lane++)
+			{
+				if (*lane == this.currentProduct + 1)
+				{
+					*lane = 0;
+				}
+			}
+			this.loadProductNames();
+			this.loadSelectedProduct();
+			GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// Removes the current group; the groups after it move up one.
+		/// </summary>
+		private unsafe void deleteSelectedGroup()
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			int count = productGroups[2];
+			if (this.currentGroup >= 0 && this.currentGroup < count)
+			{
+				byte* lanes = productsMenu + 420778;
+				for (int g = this.currentGroup; g < count; g++)
+				{
+					bool last = g + 1 == count;
+					productGroups[g + 4] = last ? (byte)0 : productGroups[g + 5];
+					for (int i = 0; i < 24; i++)
+					{
+						lanes[g * 24 + i] = last ? (byte)0 : lanes[(g + 1) * 24 + i];
+					}
+					for (int language = 0; language < 10; language++)
+					{
+						byte* name = productGroups + (language * 8 + g) * 28 + 39;
+						for (int i = 0; i < 28; i++)
+						{
+							name[i] = last ? (byte)0 : name[i + 28];
+						}
+					}
+				}
+				int lowerBits = (1 << (this.currentGroup + 1)) - 1;
+				for (byte* bits = productsMenu + 1017; bits < productsMenu + 1017 + 40 * 692; bits += 692)
+				{
+					*bits = (byte)((*bits & lowerBits) | ((*bits >> 1) & ~lowerBits));
+				}
+				productGroups[2] = (byte)(count - 1);
+			}
+			this.setGroupsView();
 			GC.KeepAlive(this);
 		}
 	}

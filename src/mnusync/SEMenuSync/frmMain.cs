@@ -89,7 +89,7 @@ namespace DorneVex
 				if (dtpSCTimeInput.Visible == true)
 				{
 
-					if (readUserInput(dtpSCTimeInput))
+					if (!readUserInput(dtpSCTimeInput))
 					{
 						e.Cancel = true;
 					}
@@ -1430,6 +1430,163 @@ namespace DorneVex
 				{
 					deleteSelectedProduct();
 					e.Handled = true;
+				}
+			}
+			GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// Right-click on a product selects it and shows the delete menu.
+		/// </summary>
+		private void dgvMenuItems_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
+			{
+				dgvMenuItems.Rows[e.RowIndex].Selected = true;
+				menuDeleteProduct.Show(Cursor.Position);
+			}
+			GC.KeepAlive(this);
+		}
+
+		private void deleteProductToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			deleteSelectedProduct();
+		}
+
+		/// <summary>
+		/// Adds a group with empty names, OFF and no products, and selects it.
+		/// </summary>
+		private unsafe void btnAddGroup_Click(object sender, EventArgs e)
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			int newGroup = productGroups[2];
+			if (newGroup >= 7)
+			{
+				MessageBox.Show("Can not add more than 7 groups.", "Warning...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				GC.KeepAlive(this);
+				return;
+			}
+			productGroups[newGroup + 4] = 0;
+			for (int language = 0; language < 10; language++)
+			{
+				productGroups[(language * 8 + newGroup) * 28 + 39] = 0;
+			}
+			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+			for (int i = 0; i < 40; i++)
+			{
+				productsMenu[i * 692 + 1017] &= (byte)~(1 << (newGroup + 1));
+			}
+			for (int lane = 0; lane < 24; lane++)
+			{
+				productsMenu[420778 + newGroup * 24 + lane] = 0;
+			}
+			productGroups[2] = (byte)(newGroup + 1);
+			setGroupsView();
+			dgvMenuGroups.Rows[newGroup].Selected = true;
+			GC.KeepAlive(this);
+		}
+
+		private void btnDeleteGroup_Click(object sender, EventArgs e)
+		{
+			deleteSelectedGroup();
+		}
+
+		private void dgvMenuGroups_SelectionChanged(object sender, EventArgs e)
+		{
+			if (dgvMenuGroups.SelectedRows.Count > 0)
+			{
+				currentGroup = dgvMenuGroups.SelectedRows[0].Index;
+				loadSelectedGroup();
+			}
+			GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// Stores the group name in the current input language.
+		/// </summary>
+		private unsafe void txtGroupName_Leave(object sender, EventArgs e)
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			if (currentGroup >= 0 && currentGroup < productGroups[2])
+			{
+				Module1.Utility_convertUnicodeToUtf8(txtGroupName.szGetText(), (sbyte*)productGroups + (currentInputLanguage * 8 + currentGroup) * 28 + 39, 28);
+				dgvMenuGroups.Rows[currentGroup].Cells[1].Value = txtGroupName.Text;
+				lanegroup.Items[currentGroup] = txtGroupName.Text;
+			}
+			GC.KeepAlive(this);
+		}
+
+		private void txtGroupName_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				txtGroupName_Leave(sender, e);
+				e.SuppressKeyPress = true;
+			}
+		}
+
+		private void txtGroupName_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			txtEditName_KeyPress(sender, e);
+		}
+
+		/// <summary>
+		/// Stores ON/OFF for the current group; an ON group is bold in the list.
+		/// </summary>
+		private unsafe void rbGroupEnabled_CheckedChanged(object sender, EventArgs e)
+		{
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			if (currentGroup >= 0 && currentGroup < productGroups[2])
+			{
+				productGroups[currentGroup + 4] = (byte)(rbGroupEnabled.Checked ? 1 : 0);
+				dgvMenuGroups.Rows[currentGroup].DefaultCellStyle.Font = rbGroupEnabled.Checked ? new System.Drawing.Font(dgvMenuGroups.Font, System.Drawing.FontStyle.Bold) : dgvMenuGroups.Font;
+			}
+			GC.KeepAlive(this);
+		}
+
+		private void cbGroupLanguage_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (currentInputLanguage != cbGroupLanguage.SelectedIndex)
+			{
+				currentInputLanguage = cbGroupLanguage.SelectedIndex;
+				loadGroupAndProductNames();
+				if (currentGroup < dgvMenuGroups.Rows.Count)
+				{
+					loadSelectedGroup();
+				}
+			}
+			GC.KeepAlive(this);
+		}
+
+		private void dgvMenuGroupProducts_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			if (e.RowIndex >= 0)
+			{
+				groupProductClicked(e.RowIndex);
+			}
+			GC.KeepAlive(this);
+		}
+
+		private void dgvMenuGroupProducts_SelectionChanged(object sender, EventArgs e)
+		{
+			dgvMenuGroupProducts.ClearSelection();
+		}
+
+		/// <summary>
+		/// The lanes' language: group and product names are shown in it, the chosen group and lanes stay.
+		/// </summary>
+		private void languageselection_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SelectLaneLanguage = languageselection.SelectedIndex + 1;
+			if (currentInputLanguage != languageselection.SelectedIndex)
+			{
+				currentInputLanguage = languageselection.SelectedIndex;
+				if (lanegroup.SelectedIndex != -1)
+				{
+					int laneGroup = SelectLaneGroup;
+					setGroupsView();
+					SelectLaneGroup = laneGroup;
+					loadSelectionFeilds();
 				}
 			}
 			GC.KeepAlive(this);
