@@ -17,6 +17,8 @@ namespace DorneVex {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            // Mono clears the list's selection while disposing it: the product list must not select its row again then.
+            this.dgvMenuItems.SelectionChanged -= new System.EventHandler(this.dgvMenuItems_SelectionChanged);
             base.Dispose(disposing);
         }
 
