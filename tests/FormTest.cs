@@ -15,9 +15,47 @@ namespace DorneVex.Tests
 		private const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 		protected frmMain form;
 
+		/// <summary>The text of each dialog shown during the test (a message box's message).</summary>
+		protected List<string> messages;
+		/// <summary>The button that each message box is answered with.</summary>
+		protected DialogResult answer;
+		/// <summary>What is done with a dialog that is not a message box; unset, it is closed.</summary>
+		protected Action<Form> onDialog;
+		private Timer dialogTimer;
+
 		[SetUp]
 		public void OpenWindow()
 		{
+			messages = new List<string>();
+			answer = DialogResult.OK;
+			onDialog = null;
+			HashSet<Form> seen = new HashSet<Form>();
+			dialogTimer = new Timer();
+			dialogTimer.Interval = 20;
+			dialogTimer.Tick += delegate
+			{
+				foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+				{
+					if (dialog.Modal && dialog.Visible && seen.Add(dialog))
+					{
+						FieldInfo message = dialog.GetType().GetField("msgbox_text", All);
+						messages.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
+						if (message != null)
+						{
+							dialog.Controls.OfType<Button>().First(button => button.Text == answer.ToString()).PerformClick();
+						}
+						else if (onDialog != null)
+						{
+							onDialog(dialog);
+						}
+						else
+						{
+							dialog.Close();
+						}
+					}
+				}
+			};
+			dialogTimer.Start();
 			form = new frmMain();
 			form.Show();
 			Application.DoEvents();
@@ -26,6 +64,7 @@ namespace DorneVex.Tests
 		[TearDown]
 		public void CloseWindow()
 		{
+			dialogTimer.Dispose();
 			form.Dispose();
 		}
 
@@ -66,10 +105,10 @@ namespace DorneVex.Tests
 
 		protected object Call(string name, params object[] args)
 		{
-			return Call(form, name, args);
+			return CallOn(form, name, args);
 		}
 
-		protected static object Call(object target, string name, params object[] args)
+		protected static object CallOn(object target, string name, params object[] args)
 		{
 			try
 			{
@@ -82,49 +121,12 @@ namespace DorneVex.Tests
 		}
 
 		/// <summary>
-		/// Runs the action; each modal window it opens is handed to onDialog, which closes it.
-		/// Returns the text of each window (a message box's message).
+		/// Selects the product's row as a click on it does.
 		/// </summary>
-		protected static List<string> Handle(Action action, Action<Form> onDialog)
+		protected void SelectRow(string grid, int row)
 		{
-			List<string> texts = new List<string>();
-			HashSet<Form> seen = new HashSet<Form>();
-			Timer timer = new Timer();
-			timer.Interval = 20;
-			timer.Tick += delegate
-			{
-				foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
-				{
-					if (dialog.Modal && dialog.Visible && seen.Add(dialog))
-					{
-						FieldInfo message = dialog.GetType().GetField("msgbox_text", All);
-						texts.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
-						onDialog(dialog);
-					}
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Dispose();
-			}
-			return texts;
-		}
-
-		/// <summary>
-		/// Runs the action, answering each message box with the given button.
-		/// </summary>
-		protected static List<string> Answer(DialogResult choice, Action action)
-		{
-			return Handle(action, delegate(Form dialog)
-			{
-				Button[] buttons = (Button[])dialog.GetType().GetField("buttons", All).GetValue(dialog);
-				buttons.First(b => b != null && b.DialogResult == choice).PerformClick();
-			});
+			DataGridView view = Get<DataGridView>(grid);
+			view.CurrentCell = view.Rows[row].Cells[0];
 		}
 	}
 }
