@@ -34,31 +34,37 @@ namespace DorneVex.Tests
 			dialogTimer.Interval = 20;
 			dialogTimer.Tick += delegate
 			{
-				foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(shown => shown.Modal && shown.Visible && seen.Add(shown)).ToArray())
 				{
-					if (dialog.Modal && dialog.Visible && seen.Add(dialog))
-					{
-						FieldInfo message = dialog.GetType().GetField("msgbox_text", All);
-						messages.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
-						if (message != null)
-						{
-							dialog.Controls.OfType<Button>().First(button => button.Text == answer.ToString()).PerformClick();
-						}
-						else if (onDialog != null)
-						{
-							onDialog(dialog);
-						}
-						else
-						{
-							dialog.Close();
-						}
-					}
+					dialog.BeginInvoke((MethodInvoker)delegate { Answer(dialog); });
 				}
 			};
 			dialogTimer.Start();
 			form = new frmMain();
 			form.Show();
 			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Notes the dialog's text and answers it; runs from the message loop, so that it may open dialogs itself.
+		/// </summary>
+		private void Answer(Form dialog)
+		{
+			FieldInfo message = dialog.GetType().GetField("msgbox_text", All);
+			messages.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
+			if (message != null)
+			{
+				Button[] buttons = dialog.Controls.OfType<Button>().ToArray();
+				(buttons.FirstOrDefault(button => button.Text == answer.ToString()) ?? buttons[0]).PerformClick();
+			}
+			else if (onDialog != null)
+			{
+				onDialog(dialog);
+			}
+			else
+			{
+				dialog.Close();
+			}
 		}
 
 		[TearDown]
@@ -96,6 +102,16 @@ namespace DorneVex.Tests
 		protected T Get<T>(string name)
 		{
 			return (T)typeof(frmMain).GetField(name, All).GetValue(form);
+		}
+
+		protected static T FieldOf<T>(object target, string name)
+		{
+			Type type = target.GetType();
+			while (type.GetField(name, All) == null)
+			{
+				type = type.BaseType;
+			}
+			return (T)type.GetField(name, All).GetValue(target);
 		}
 
 		protected void Set(string name, object value)
