@@ -132,7 +132,8 @@ namespace DorneVex.Tests
 			}
 			catch (TargetInvocationException ex)
 			{
-				throw ex.InnerException;
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+				throw;
 			}
 		}
 

@@ -1491,9 +1491,11 @@ namespace DorneVex
 			deleteSelectedGroup();
 		}
 
-		private void dgvMenuGroups_SelectionChanged(object sender, EventArgs e)
+		private unsafe void dgvMenuGroups_SelectionChanged(object sender, EventArgs e)
 		{
-			if (dgvMenuGroups.SelectedRows.Count > 0)
+			/* The list changes selection while it is rebuilt: only a list that shows every group selects one. */
+			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
+			if (dgvMenuGroups.SelectedRows.Count > 0 && dgvMenuGroups.Rows.Count == productGroups[2])
 			{
 				currentGroup = dgvMenuGroups.SelectedRows[0].Index;
 				loadSelectedGroup();
