@@ -191,9 +191,12 @@ namespace DorneVex.Tests
 			AddGroup("FRIES");
 			ClickGroupProduct(0);
 			ClickGroupProduct(1);
-			Module1.Utility_convertUnicodeToUtf8("POMMES", (sbyte*)Groups + (8 + 0) * 28 + 39, 28);
+			Get<ComboBox>("cbGroupLanguage").SelectedIndex = 1;
+			Get<CustomTextBox>("txtGroupName").Text = "POMMES";
+			Call("txtGroupName_Leave", null, EventArgs.Empty);
 			Call("linkLabel1_LinkClicked", null, null);
 			ComboBox lanegroup = Get<ComboBox>("lanegroup");
+			Assert.AreEqual("FRIES", lanegroup.Items[0]);
 			lanegroup.SelectedIndex = 0;
 			Get<ComboBox>("lane3").SelectedIndex = 1;
 			Get<ComboBox>("languageselection").SelectedIndex = 1;

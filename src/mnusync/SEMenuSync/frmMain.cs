@@ -1583,13 +1583,10 @@ namespace DorneVex
 			if (currentInputLanguage != languageselection.SelectedIndex)
 			{
 				currentInputLanguage = languageselection.SelectedIndex;
-				if (lanegroup.SelectedIndex != -1)
-				{
-					int laneGroup = SelectLaneGroup;
-					setGroupsView();
-					SelectLaneGroup = laneGroup;
-					loadSelectionFeilds();
-				}
+				int laneGroup = SelectLaneGroup;
+				setGroupsView();
+				SelectLaneGroup = laneGroup;
+				loadSelectionFeilds();
 			}
 			GC.KeepAlive(this);
 		}
