@@ -24,8 +24,8 @@ namespace DorneVex
 			this.lvImages.Size = new Size(460, 300);
 			this.lvImages.View = View.LargeIcon;
 			this.dlgOpenImage.Filter = "Image Files|*.png;*.bmp;*.jpg;*.jpeg;*.gif";
-			btnAccept.Location = new Point(316, 322);
-			btnAccept.Size = new Size(75, 25);
+			btnAccept.Location = new Point(296, 322);
+			btnAccept.Size = new Size(95, 25);
 			btnClose.Location = new Point(397, 322);
 			btnClose.Size = new Size(75, 25);
 			if (select)
