@@ -1442,7 +1442,7 @@ namespace DorneVex
 		{
 			if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
 			{
-				dgvMenuItems.Rows[e.RowIndex].Selected = true;
+				dgvMenuItems.CurrentCell = dgvMenuItems.Rows[e.RowIndex].Cells[0];
 				menuDeleteProduct.Show(Cursor.Position);
 			}
 			GC.KeepAlive(this);
@@ -1482,7 +1482,7 @@ namespace DorneVex
 			}
 			productGroups[2] = (byte)(newGroup + 1);
 			setGroupsView();
-			dgvMenuGroups.Rows[newGroup].Selected = true;
+			dgvMenuGroups.CurrentCell = dgvMenuGroups.Rows[newGroup].Cells[0];
 			GC.KeepAlive(this);
 		}
 
