@@ -126,6 +126,12 @@ namespace DorneVex.Tests
 			StringAssert.Contains("32\u00b0F to 375\u00b0F", Refused("txtCookTemp", "nudDecimalInput", 400));
 			Assert.AreEqual(365, (*ProductAt(0)).setTemperature);
 
+			Menu[0] = 0;
+			Edit("txtCookTemp", "nudDecimalInput", 20);
+			Assert.AreEqual(20, (*ProductAt(0)).setTemperature);
+			Assert.AreEqual("20\u00b0C", Get<Label>("txtCookTemp").Text);
+			StringAssert.Contains("0\u00b0C to 190\u00b0C", Refused("txtCookTemp", "nudDecimalInput", 200));
+
 			Edit("txtCookFlex", "nudDecimalInput", 5);
 			Assert.AreEqual(5, (*ProductAt(0)).setFlexMinutes);
 			Assert.AreEqual(5, (*ProductAt(0)).flexTime1);
@@ -221,6 +227,11 @@ namespace DorneVex.Tests
 
 			Edit(Get<Label[]>("txtSCCookTemp")[1], "nudSCDecimalInput", 340);
 			Assert.AreEqual(340, *(ushort*)((byte*)ProductAt(0) + 600));
+			Menu[0] = 0;
+			Edit(Get<Label[]>("txtSCCookTemp")[2], "nudSCDecimalInput", 20);
+			Assert.AreEqual(20, *(ushort*)((byte*)ProductAt(0) + 606));
+			StringAssert.Contains("0\u00b0C to 190\u00b0C", Refused(Get<Label[]>("txtSCCookTemp")[2], "nudSCDecimalInput", 200));
+			Assert.AreEqual(20, *(ushort*)((byte*)ProductAt(0) + 606));
 			Edit(Get<Label[]>("txtSCCookFlex")[1], "nudSCDecimalInput", 4);
 			Assert.AreEqual(4, *((byte*)ProductAt(0) + 602));
 			Edit(Get<object>("txtSCShake3Time"), "dtpSCTimeInput", 90);
@@ -254,6 +265,11 @@ namespace DorneVex.Tests
 			Assert.AreEqual(new byte[] { 1, 1, 0, 0, 3, 3, 1, 1, 0, 0, 3, 3 }, Lanes());
 
 			SelectRow("dgvMenuItems", 0);
+			Call("editUserInput", Get<object>("txtProductName"));
+			Assert.IsTrue(Get<Control>("txtNameInput").Focused);
+			Call("frmMain_KeyDown", null, new KeyEventArgs(Keys.Delete));
+			Assert.AreEqual("PRODUCT 1", ProductName(0, 0));
+			Get<Control>("dgvMenuItems").Focus();
 			Call("frmMain_KeyDown", null, new KeyEventArgs(Keys.Delete));
 			Assert.AreEqual("", ProductName(0, 0));
 			Assert.AreEqual(new byte[] { 0, 0, 0, 0, 3, 3, 0, 0, 0, 0, 3, 3 }, Lanes());

@@ -686,7 +686,7 @@ namespace DorneVex
                      String warning2;
                      String str4;
                      String str5;
-                     if ((uint)(nudValue - 32) > 343)
+                     if ((*productLibraryPtr).tempMetric == 0 ? (uint)nudValue > 190 : (uint)(nudValue - 32) > 343)
                      {
                          valid = false;
                      }

@@ -861,7 +861,7 @@ namespace DorneVex
 				int value = (int)this.nudDecimalInput.Value;
 				if (object.Equals(this.nudDecimalInput.Tag, this.txtCookTemp))
 				{
-					result = value >= 32 && value <= 375;
+					result = (*productsMenu).tempMetric == 0 ? value >= 0 && value <= 190 : value >= 32 && value <= 375;
 					if (result)
 					{
 						(*product).setTemperature = (ushort)value;

@@ -1426,7 +1426,7 @@ namespace DorneVex
 						e.Handled = true;
 					}
 				}
-				else if (!txtNameInput.Focused && !nudDecimalInput.Focused && !dtpTimeInput.Visible || !nudSCDecimalInput.Focused && !dtpSCTimeInput.Visible)
+				else if (!txtNameInput.Focused && !nudDecimalInput.Focused && !dtpTimeInput.Visible && !nudSCDecimalInput.Focused && !dtpSCTimeInput.Visible)
 				{
 					deleteSelectedProduct();
 					e.Handled = true;
