@@ -126,7 +126,7 @@ namespace DorneVex.Tests
 			StringAssert.Contains("32\u00b0F to 375\u00b0F", Refused("txtCookTemp", "nudDecimalInput", 400));
 			Assert.AreEqual(365, (*ProductAt(0)).setTemperature);
 
-			Menu[0] = 0;
+			(*Module1.JC6Menus_getProductsMenu()).tempMetric = 0;
 			Edit("txtCookTemp", "nudDecimalInput", 20);
 			Assert.AreEqual(20, (*ProductAt(0)).setTemperature);
 			Assert.AreEqual("20\u00b0C", Get<Label>("txtCookTemp").Text);
@@ -227,7 +227,7 @@ namespace DorneVex.Tests
 
 			Edit(Get<Label[]>("txtSCCookTemp")[1], "nudSCDecimalInput", 340);
 			Assert.AreEqual(340, *(ushort*)((byte*)ProductAt(0) + 600));
-			Menu[0] = 0;
+			(*Module1.JC6Menus_getProductsMenu()).tempMetric = 0;
 			Edit(Get<Label[]>("txtSCCookTemp")[2], "nudSCDecimalInput", 20);
 			Assert.AreEqual(20, *(ushort*)((byte*)ProductAt(0) + 606));
 			StringAssert.Contains("0\u00b0C to 190\u00b0C", Refused(Get<Label[]>("txtSCCookTemp")[2], "nudSCDecimalInput", 200));
