@@ -1235,7 +1235,7 @@ namespace DorneVex
 			{
 				currentGroup = lanegroup.SelectedIndex;
 				loadSelectedGroup();
-				loadSelectionFeilds();
+				loadSelectionFields();
 			}
 			if(lanegroup.SelectedIndex == -1)
 			{
@@ -1245,7 +1245,7 @@ namespace DorneVex
 			if (currentGroup == 0)
 			{
 				loadSelectedGroup();
-				loadSelectionFeilds();
+				loadSelectionFields();
 			}
 		}
 		/// <summary>
@@ -1362,7 +1362,7 @@ namespace DorneVex
 		{
 			setGroupsView();
 			languageselection.SelectedIndex = 0;
-			loadSelectionFeilds();
+			loadSelectionFields();
 			ProductGroups_Tag* ptr = Module1.JC6Menus_getProductGroups();
 			lanegroup.SelectedIndex = (int)(*((byte*)ptr + 2));
 			GC.KeepAlive(this);
@@ -1376,7 +1376,7 @@ namespace DorneVex
 		{
 			languageselection.SelectedIndex = 0;
 			setGroupsView();
-			loadSelectionFeilds();
+			loadSelectionFields();
 			ProductGroups_Tag* ptr = Module1.JC6Menus_getProductGroups();
 			lanegroup.SelectedIndex = (int)(*((byte*)ptr + 2));
 			GC.KeepAlive(this);
@@ -1586,7 +1586,7 @@ namespace DorneVex
 				int laneGroup = SelectLaneGroup;
 				setGroupsView();
 				SelectLaneGroup = laneGroup;
-				loadSelectionFeilds();
+				loadSelectionFields();
 			}
 			GC.KeepAlive(this);
 		}

@@ -265,7 +265,7 @@ namespace DorneVex
 					this.dgvMenuItems.FirstDisplayedScrollingRowIndex = 0;
 					this.loadProductNames();
 					this.loadSelectedProduct();
-					this.loadSelectionFeilds();
+					this.loadSelectionFields();
 					this.pnlMenuGroups.Visible = false;
 					this.pnlSegmentedCook.Visible = false;
 					this.pnlMenuProducts.Visible = true;
@@ -622,7 +622,7 @@ namespace DorneVex
 			GC.KeepAlive(this);
 		}
 
-		private unsafe void loadSelectionFeilds()
+		private unsafe void loadSelectionFields()
 		{
 			bool flag = true;
 			int num = 0;

@@ -324,7 +324,7 @@ namespace DorneVex
         }
 
 
-        private unsafe void SegmentedCookTnput(Object paraObject, Product* productPtr)
+        private unsafe void SegmentedCookInput(Object paraObject, Product* productPtr)
         {
             int valueMin = 0;
             int cookTempValueMax = 500;
@@ -657,7 +657,7 @@ namespace DorneVex
             else
             {
 
-                SegmentedCookTnput(paraObject, currentProductPtr);
+                SegmentedCookInput(paraObject, currentProductPtr);
             }
    }
 
