@@ -168,11 +168,6 @@ namespace DorneVex
 			return DateTime.Today.AddSeconds(seconds);
 		}
 
-		public static DateTime Utility_getTimeValue1(int seconds)
-		{
-			return Utility_getTimeValue(seconds);
-		}
-
 		public static string Utility_getTimeString(int seconds)
 		{
 			return (seconds / 60).ToString("00") + ":" + (seconds % 60).ToString("00");
@@ -183,7 +178,7 @@ namespace DorneVex
 			return Utility_getTimeString(Utility_getTimeSeconds(time));
 		}
 
-		public static string Utility_getTimeString1(int seconds)
+		public static string Utility_getLongTimeString(int seconds)
 		{
 			return (seconds / 3600).ToString("00") + ":" + (seconds / 60 % 60).ToString("00") + ":" + (seconds % 60).ToString("00");
 		}

@@ -936,12 +936,12 @@ namespace DorneVex
 				else if (object.Equals(this.dtpTimeInput.Tag, this.txtHoldTime))
 				{
 					(*product).holdTime = (ushort)seconds;
-					this.txtHoldTime.Text = Module1.Utility_getTimeString1(seconds);
+					this.txtHoldTime.Text = Module1.Utility_getLongTimeString(seconds);
 				}
 				else if (object.Equals(this.dtpTimeInput.Tag, this.txtInstantOn))
 				{
 					(*product).instantOn = (ushort)seconds;
-					this.txtInstantOn.Text = Module1.Utility_getTimeString1(seconds);
+					this.txtInstantOn.Text = Module1.Utility_getLongTimeString(seconds);
 				}
 			}
 			else if (object.Equals(control, this.txtNameInput))

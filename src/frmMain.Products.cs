@@ -218,8 +218,8 @@ namespace DorneVex
             txtSCTotalTime.Text = Utility_getTimeValue((*current).setBaseMinutes).ToString(@"mm\:ss");
             txtCookFlex.Text = System.Convert.ToString(((*current).setFlexMinutes));
             txtFilterCount.Text = System.Convert.ToString(((*current).totalFilterCount));
-            txtHoldTime.Text = Utility_getTimeString1((*current).holdTime);
-            txtInstantOn.Text = Utility_getTimeString1((*current).instantOn); 
+            txtHoldTime.Text = Utility_getLongTimeString((*current).holdTime);
+            txtInstantOn.Text = Utility_getLongTimeString((*current).instantOn); 
 
             txtShake1Time.Text = Utility_getTimeString(((*current).shakeSet1));
             txtShake2Time.Text = Utility_getTimeString(((*current).shakeSet2));
@@ -539,7 +539,7 @@ namespace DorneVex
                 DateTime tempHoldTime;
                 DateTime holdtimestrimg;
 
-                tempHoldTime = Utility_getTimeValue1((*currentProductPtr).holdTime);
+                tempHoldTime = Utility_getTimeValue((*currentProductPtr).holdTime);
                 holdtimestrimg = tempHoldTime;
                 dtpTimeInput.Value = holdtimestrimg;
                 dtpTimeInput.Focus();
@@ -556,7 +556,7 @@ namespace DorneVex
                 DateTime tempInstantOn;
                 DateTime instantstrimg;
 
-                tempInstantOn = Utility_getTimeValue1((*currentProductPtr).instantOn);
+                tempInstantOn = Utility_getTimeValue((*currentProductPtr).instantOn);
                 instantstrimg = tempInstantOn;
                 dtpTimeInput.Value = instantstrimg;
                 dtpTimeInput.Focus();

@@ -49,11 +49,10 @@ namespace DorneVex.Tests
 		{
 			Assert.AreEqual("03:00", Module1.Utility_getTimeString(180));
 			Assert.AreEqual("60:00", Module1.Utility_getTimeString(3600));
-			Assert.AreEqual("01:02:03", Module1.Utility_getTimeString1(3723));
+			Assert.AreEqual("01:02:03", Module1.Utility_getLongTimeString(3723));
 			DateTime value = Module1.Utility_getTimeValue(270);
 			Assert.AreEqual(270, Module1.Utility_getTimeSeconds(value));
 			Assert.AreEqual("04:30", Module1.Utility_getTimeString(value));
-			Assert.AreEqual(3723, Module1.Utility_getTimeSeconds(Module1.Utility_getTimeValue1(3723)));
 		}
 
 		[Test]
