@@ -66,6 +66,9 @@ namespace DorneVex.Tests
 			(*product).productPostCookState = 1;
 			(*product).productDBEnable = 0;
 			(*product).imageNum = 5;
+			*(ushort*)((byte*)product + 598) = 90;
+			*(ushort*)((byte*)product + 600) = 330;
+			*((byte*)product + 602) = 2;
 			SelectRow("dgvMenuItems", 1);
 			Assert.AreEqual(1, Get<int>("currentProduct"));
 			Assert.AreEqual("PRODUCT 2", Get<Label>("txtProductName").Text);
@@ -83,6 +86,21 @@ namespace DorneVex.Tests
 			Assert.IsTrue(Get<RadioButton>("rbProductDisabled").Checked);
 			Assert.IsNotNull(Get<PictureBox>("pbProductImage").Image);
 			Assert.AreEqual(5, (*product).imageNum);
+			Assert.AreEqual("01:30", Get<Label[]>("txtSCCookTime")[1].Text);
+			Assert.AreEqual("330\u00b0F", Get<Label[]>("txtSCCookTemp")[1].Text);
+			Assert.AreEqual("2", Get<Label[]>("txtSCCookFlex")[1].Text);
+
+			/* Each editor opens on the stored value. */
+			Call("editUserInput", Get<object>("txtCookTemp"));
+			Assert.AreEqual(340, Get<NumericUpDown>("nudDecimalInput").Value);
+			Call("editUserInput", Get<object>("txtHoldTime"));
+			Assert.AreEqual(600, Module1.Utility_getTimeSeconds(Get<DateTimePicker>("dtpTimeInput").Value));
+			Call("editUserInput", Get<Label[]>("txtSCCookTemp")[1]);
+			Assert.AreEqual(330, Get<NumericUpDown>("nudSCDecimalInput").Value);
+			Call("editUserInput", Get<Label[]>("txtSCCookFlex")[1]);
+			Assert.AreEqual(2, Get<NumericUpDown>("nudSCDecimalInput").Value);
+			Call("editUserInput", Get<Label[]>("txtSCCookTime")[1]);
+			Assert.AreEqual(90, Module1.Utility_getTimeSeconds(Get<DateTimePicker>("dtpSCTimeInput").Value));
 		}
 
 		[Test]
