@@ -9,7 +9,7 @@ namespace DorneVex
     {
         private unsafe void initialize()
         {
-            version100000ToolStripMenuItem.Text = "Version " + "16.00" + "." + "003"; 
+            version100000ToolStripMenuItem.Text = "Version 16.00.003";
             currentProduct = 0;
             currentInputLanguage = 0;
             SCcurrentInputLanguage = 0;
@@ -36,8 +36,7 @@ namespace DorneVex
                 i++;
             } while (i < 40);
 
-            int dataIndex = currentProduct;
-            dgvMenuItems.Rows[dataIndex].Selected = true;
+            dgvMenuItems.Rows[currentProduct].Selected = true;
 
             cbInputLanguage.SelectedIndex = currentInputLanguage;
             cbSCInputLanguage.SelectedIndex = SCcurrentInputLanguage;
@@ -56,7 +55,7 @@ namespace DorneVex
 
             loadDefaultMenu();
             menuFileName = "";
-            this.Text = "FQ4000 MenuSync" + " - ";
+            this.Text = "FQ4000 MenuSync - ";
 
             loadProductNames();
             loadSelectedProduct();
@@ -77,14 +76,14 @@ namespace DorneVex
             frmImageList newForm;
             int imageIndex;
 
-            Product* currentProductPtr = (Product*)((byte*) JC6Menus_getProductsMenu() + (((currentProduct * sizeof(Product)) + 352) / 1));
+            Product* currentProductPtr = (Product*)((byte*)JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352);
             newForm = new frmImageList(true );
             newForm.parentForm = this;
 
             if (newForm.ShowDialog() == DialogResult.OK)
             {
                 imageIndex = newForm.lvImages.SelectedItems[0].Index;
-                pbProductImage.Image = (Image) lstProductImages.Images[imageIndex];
+                pbProductImage.Image = lstProductImages.Images[imageIndex];
                 ((*currentProductPtr).imageNum) = (byte) imageIndex;
             }
             GC.KeepAlive(this);
@@ -101,7 +100,7 @@ namespace DorneVex
         private unsafe void loadProductNames()
         {
             String unicodeString;
-            int ProductMenu, LogicProductMenuIndex, i;
+            int ProductMenu, LogicProductMenuIndex;
 
             ProductLibrary* productLibraryPtr;
             productLibraryPtr = JC6Menus_getProductsMenu();
@@ -109,16 +108,15 @@ namespace DorneVex
             ProductMenu = 0;
             do
             {
-                unicodeString = Utility_convertUtf8ToUnicode((SByte*) ((byte*)productLibraryPtr + (((currentInputLanguage * 58) + ProductMenu + 355) / 1)));
+                unicodeString = Utility_convertUtf8ToUnicode((SByte*) ((byte*)productLibraryPtr + currentInputLanguage * 58 + ProductMenu + 355));
                 dgvMenuItems.Rows[LogicProductMenuIndex].Cells[1].ToolTipText = unicodeString;
                 unicodeString = unicodeString.Replace("\n", " ");
                 dgvMenuItems.Rows[LogicProductMenuIndex].Cells[1].Value = unicodeString;
                 LogicProductMenuIndex += 1;
                 ProductMenu += sizeof(Product);
-            } while (ProductMenu < 27680);
+            } while (ProductMenu < 40 * sizeof(Product));
 
-            i = currentProduct;
-            dgvMenuItems.Rows[i].Selected = true;
+            dgvMenuItems.Rows[currentProduct].Selected = true;
 
             GC.KeepAlive(this);
         }
@@ -126,92 +124,80 @@ namespace DorneVex
         private unsafe void loadSelectedProduct()
         {
             Product* current;
-            int i, dataIndex;
+            int i;
             string unicodeString;
-            Product* j;
-            Product* k;
-            string k1;
-            Product* a;
+            ushort* segmentTime;
+            byte* segmentFlex;
+            ushort* segmentTemp;
 
             ProductLibrary* productLibraryPtr;
             productLibraryPtr = JC6Menus_getProductsMenu();
 
 
-            current = (Product*)((byte*)productLibraryPtr + (((currentProduct * sizeof(Product)) + 352) / 1));
+            current = (Product*)((byte*)productLibraryPtr + currentProduct * sizeof(Product) + 352);
             byte imageindex = (*current).imageNum;
             if(imageindex < lstProductImages.Images.Count)
             {
-                pbProductImage.Image = (Image)lstProductImages.Images[imageindex];
+                pbProductImage.Image = lstProductImages.Images[imageindex];
             }
             else
             {
                 MessageBox.Show("Image index is invalid");
                 (*current).imageNum = 0;
-                pbProductImage.Image = (Image)lstProductImages.Images[0];
+                pbProductImage.Image = lstProductImages.Images[0];
             }
             
-            unicodeString = Utility_convertUtf8ToUnicode((SByte*)((byte*) current + (((currentInputLanguage * 58) + 3) / 1)));
+            unicodeString = Utility_convertUtf8ToUnicode((SByte*)((byte*)current + currentInputLanguage * 58 + 3));
             txtProductName.Text = unicodeString;
             unicodeString = unicodeString.Replace("\n", " ");
-            dataIndex = currentProduct;
-            dgvMenuItems.Rows[dataIndex].Cells[1].Value = unicodeString;
+            dgvMenuItems.Rows[currentProduct].Cells[1].Value = unicodeString;
 
-            k1 = Utility_convertUtf8ToUnicode((SByte*)((byte*) current + (((currentInputLanguage * 58) + 3) / 1)));
-            k1 = k1.Replace("\n", " ");
-            txtSCProductName.Text = k1;
+            txtSCProductName.Text = unicodeString;
 
 
             txtCookTemp.Text = System.Convert.ToString(((*current).setTemperature));
             if (0 == (*productLibraryPtr).tempMetric)
             {
-                String temp1;
-                temp1 = "\u00b0C";
-                txtCookTemp.Text = txtCookTemp.Text + temp1;
+                txtCookTemp.Text = txtCookTemp.Text + "\u00b0C";
             }
             else
             {
-                String temp1;
-                temp1 = "\u00b0F";
-                txtCookTemp.Text = txtCookTemp.Text + temp1;
+                txtCookTemp.Text = txtCookTemp.Text + "\u00b0F";
             }
 
               i = 0;
-              a = (Product*)((byte*)current + 594);
+              segmentTemp = &(*current).temp1;
               do
              {
-                 txtSCCookTemp[i].Text = System.Convert.ToString(*(ushort*)a);
+                 txtSCCookTemp[i].Text = System.Convert.ToString(*segmentTemp);
                  if ( 0 == (*productLibraryPtr).tempMetric )
                     {
-                     String temp2;
-                     temp2 = "\u00b0C";
-                        txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + temp2;
+                        txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + "\u00b0C";
                     }
                     else
                     {
-                     String temp1;
-                     temp1 = "\u00b0F";
-                     txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + temp1;
+                     txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + "\u00b0F";
                     }
                 i += 1;
-                a = (Product*)((byte*)a + 6);
+                segmentTemp += 3;
              } while (i < 12);
 
              i = 0;
-             k = (Product*)((byte*)current + 596);
+             segmentFlex = &(*current).flexTime1;
              do
              {
-                 txtSCCookFlex[i].Text = System.Convert.ToString(*(byte*)k);
+                 txtSCCookFlex[i].Text = System.Convert.ToString(*segmentFlex);
                  i += 1;
-                 k = (Product*)((byte*)k + 6);
+                 segmentFlex += 6;
              } while (i < 12);
 
              i = 0;
-             j = (Product*)((byte*)current + 592);
+             segmentTime = &(*current).time1;
              do
                 {
-                    txtSCCookTime[i].Text = Utility_getTimeString(*(ushort*)j);
+                    txtSCCookTime[i].Text = Utility_getTimeString(*segmentTime);
                     i += 1;
-                    j = (Product*)((byte*)j + 6);
+                    segmentTime += 3;
                 } while (i < 12);
 
             txtCookTime.Text = Utility_getTimeString((*current).setBaseMinutes);
@@ -297,8 +283,7 @@ namespace DorneVex
                     {
                         do
                         {
-                            Color backColor = Color.White;
-                            defaultImage.SetPixel(j, i, backColor);
+                            defaultImage.SetPixel(j, i, Color.White);
                             j++;
                         } while (j < defaultImage.Width);
                     }
@@ -313,9 +298,7 @@ namespace DorneVex
              {
                 do
                 {
-                    ImageList temp;
-                    temp = this.lstDefaultProductImages;
-		            lstProductImages.Images.Add(temp.Images[j]);
+		            lstProductImages.Images.Add(lstDefaultProductImages.Images[j]);
                     j += 1;
                 } while (j < lstDefaultProductImages.Images.Count);
             }
