@@ -312,78 +312,52 @@ namespace DorneVex
             int valueMin = 0;
             int cookTempValueMax = 500;
             int cookFlexValueMax = 100;
-            int SegmentedTime = 0;
+            int segment = 0;
 
-            for(SegmentedTime=0; SegmentedTime<12; SegmentedTime++)
+            for(segment=0; segment<12; segment++)
             {
-                if (Object.Equals(paraObject, txtSCCookTemp[SegmentedTime]))
+                if (Object.Equals(paraObject, txtSCCookTemp[segment]))
                 {
-                    Point location = txtSCCookTemp[SegmentedTime].Location;
-                    Point temp4 = txtSCCookTemp[SegmentedTime].Location;
-                    Point nudlocation = new Point(temp4.X, (location.Y + 1));
+                    nudSCDecimalInput.Location = new Point(txtSCCookTemp[segment].Location.X, txtSCCookTemp[segment].Location.Y + 1);
+                    nudSCDecimalInput.Tag = txtSCCookTemp[segment];
+                    nudSCDecimalInput.Minimum = valueMin;
+                    nudSCDecimalInput.Maximum = cookTempValueMax;
 
-                    nudSCDecimalInput.Location = nudlocation;
-                    nudSCDecimalInput.Tag = txtSCCookTemp[SegmentedTime];
-                    decimal nudValueMIn = (decimal)valueMin;
-                    nudSCDecimalInput.Minimum = nudValueMIn;
-                    decimal nudValueMax = (decimal)cookTempValueMax;
-                    nudSCDecimalInput.Maximum = nudValueMax;
-
-                    decimal nudSegmentedCookTemp = (decimal) (*(ushort*)((byte*) productPtr + ((SegmentedTime + 99) * 6)));
-
-                    nudSCDecimalInput.Value = nudSegmentedCookTemp;
+                    nudSCDecimalInput.Value = *(ushort*)((byte*)productPtr + (segment * 6 + 594));
                     nudSCDecimalInput.Visible = true;
                     nudSCDecimalInput.Focus();
 
 
-                    SegmentedTime = 12;
+                    segment = 12;
 
                 }
                 else
                 {
-                    if (Object.Equals(paraObject, txtSCCookFlex[SegmentedTime]))
+                    if (Object.Equals(paraObject, txtSCCookFlex[segment]))
                     {
 
-                        Point location1 = txtSCCookFlex[SegmentedTime].Location;
-                        Point temp5 = txtSCCookFlex[SegmentedTime].Location;
-                        Point nudlocation1 = new Point(temp5.X, (location1.Y + 1));
+                        nudSCDecimalInput.Location = new Point(txtSCCookFlex[segment].Location.X, txtSCCookFlex[segment].Location.Y + 1);
+                        nudSCDecimalInput.Tag = txtSCCookFlex[segment];
+                        nudSCDecimalInput.Minimum = valueMin;
+                        nudSCDecimalInput.Maximum = cookFlexValueMax;
 
-                        nudSCDecimalInput.Location = nudlocation1;
-                        nudSCDecimalInput.Tag = txtSCCookFlex[SegmentedTime];
-                        decimal nudValueMIn1 = (decimal)valueMin;
-                        nudSCDecimalInput.Minimum = nudValueMIn1;
-                        decimal nudValueMax1 = (decimal)cookFlexValueMax;
-                        nudSCDecimalInput.Maximum = nudValueMax1;
-
-                        decimal nudSegmentedCookTemp1 = (decimal)(*((byte*)productPtr + (SegmentedTime * 6 + 596)));
-
-                        nudSCDecimalInput.Value = nudSegmentedCookTemp1;
+                        nudSCDecimalInput.Value = *((byte*)productPtr + (segment * 6 + 596));
                         nudSCDecimalInput.Visible = true;
                         nudSCDecimalInput.Focus();
 
 
-                        SegmentedTime = 12;
+                        segment = 12;
                     }
                     else
                     {
-                        if (Object.Equals(paraObject, txtSCCookTime[SegmentedTime]))
+                        if (Object.Equals(paraObject, txtSCCookTime[segment]))
                         {
-                            Point location2 = txtSCCookTime[SegmentedTime].Location;
-                            Point temp6 = txtSCCookTime[SegmentedTime].Location;
-                            Point dtplocation = new Point(temp6.X, (location2.Y + 1));
-
-                            dtpSCTimeInput.Location = dtplocation;
-                            dtpSCTimeInput.Tag = txtSCCookTime[SegmentedTime];
+                            dtpSCTimeInput.Location = new Point(txtSCCookTime[segment].Location.X, txtSCCookTime[segment].Location.Y + 1);
+                            dtpSCTimeInput.Tag = txtSCCookTime[segment];
                             dtpSCTimeInput.Visible = true;
 
 
-                            DateTime segmentedTimetemp;
-                            DateTime segmentedTime;
-
-                            segmentedTimetemp = Utility_getTimeValue(*(ushort*)((byte*)productPtr + (SegmentedTime * 6 + 592)));
-
-                            segmentedTime = segmentedTimetemp;
-                            dtpSCTimeInput.Value = segmentedTime;
+                            dtpSCTimeInput.Value = Utility_getTimeValue(*(ushort*)((byte*)productPtr + (segment * 6 + 592)));
                             dtpSCTimeInput.Focus();
                         }
                     }
@@ -403,19 +377,13 @@ namespace DorneVex
             ProductLibrary* productLibraryPtr;
 
             productLibraryPtr = JC6Menus_getProductsMenu();
-            currentProductPtr = (Product*)((byte*)productLibraryPtr + (((currentProduct * sizeof(Product)) + 352) / 1)); 
+            currentProductPtr = (Product*)((byte*)productLibraryPtr + currentProduct * sizeof(Product) + 352);
 
 	
             if (Object.Equals(paraObject, txtProductName))
             {
-                Point location = txtProductName.Location;
-                Point temp1 = txtProductName.Location;
-                Point newlocation = new Point(temp1.X, (location.Y + 1));
-
-                txtNameInput.Location = newlocation;
-                String unicodeString;
-                unicodeString = Utility_convertUtf8ToUnicode((SByte*)((byte*)currentProductPtr + (((currentInputLanguage * 58) + 3) / 1))); 
-                txtNameInput.vSetText(unicodeString);
+                txtNameInput.Location = new Point(txtProductName.Location.X, txtProductName.Location.Y + 1);
+                txtNameInput.vSetText(Utility_convertUtf8ToUnicode((SByte*)((byte*)currentProductPtr + currentInputLanguage * 58 + 3)));
                 txtNameInput.Tag = txtProductName;
                 txtNameInput.Visible = true;
                 txtNameInput.Focus();
@@ -425,18 +393,11 @@ namespace DorneVex
             }
             else if (Object.Equals(paraObject, txtCookTemp))
             {
-                Point location1 = txtCookTemp.Location;
-                Point temp2 = txtCookTemp.Location;
-                Point nudlocation = new Point(temp2.X, (location1.Y + 1));
-
-                nudDecimalInput.Location = nudlocation;
+                nudDecimalInput.Location = new Point(txtCookTemp.Location.X, txtCookTemp.Location.Y + 1);
                 nudDecimalInput.Tag = txtCookTemp;
-                Decimal nudValueMIn = (Decimal)valueMin;
-                nudDecimalInput.Minimum = nudValueMIn;
-                Decimal nudValueMax = (Decimal)cookTempValueMax;
-                nudDecimalInput.Maximum = nudValueMax;
-                Decimal nudSetTemprature = (Decimal)((*currentProductPtr).setTemperature);
-                nudDecimalInput.Value = nudSetTemprature;
+                nudDecimalInput.Minimum = valueMin;
+                nudDecimalInput.Maximum = cookTempValueMax;
+                nudDecimalInput.Value = (*currentProductPtr).setTemperature;
 
                 nudDecimalInput.Visible = true;
                 nudDecimalInput.Focus();
@@ -449,19 +410,10 @@ namespace DorneVex
             }
             else if (Object.Equals(paraObject, txtCookTime))
             {
-                Point location = txtCookTime.Location;
-                Point temp6 = txtCookTime.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Location = new Point(txtCookTime.Location.X, txtCookTime.Location.Y + 1);
                 dtpTimeInput.Tag = txtCookTime;
                 dtpTimeInput.Visible = true;
-                DateTime tempTime;
-                DateTime timeString;
-
-                tempTime = Utility_getTimeValue((*currentProductPtr).setBaseMinutes);
-                timeString = tempTime;
-                dtpTimeInput.Value = timeString;
+                dtpTimeInput.Value = Utility_getTimeValue((*currentProductPtr).setBaseMinutes);
                 dtpTimeInput.Focus();
 
 		        if(0 == (*currentProductPtr).SegmentedCookEn)
@@ -472,18 +424,11 @@ namespace DorneVex
             }
             else if (Object.Equals(paraObject, txtCookFlex))
             {
-                Point location = txtCookFlex.Location;
-                Point temp4 = txtCookFlex.Location;
-                Point nudlocation = new Point(temp4.X, (location.Y + 1));
-
-                nudDecimalInput.Location = nudlocation;
+                nudDecimalInput.Location = new Point(txtCookFlex.Location.X, txtCookFlex.Location.Y + 1);
                 nudDecimalInput.Tag = txtCookFlex;
-                Decimal nudValueMIn = (Decimal)valueMin;
-                nudDecimalInput.Minimum = nudValueMIn;
-                Decimal nudValueMax = (Decimal)cookFlexValueMax;
-                nudDecimalInput.Maximum = nudValueMax;
-                Decimal nudFlexMinutes = (Decimal)((*currentProductPtr).setFlexMinutes);
-                nudDecimalInput.Value = nudFlexMinutes;
+                nudDecimalInput.Minimum = valueMin;
+                nudDecimalInput.Maximum = cookFlexValueMax;
+                nudDecimalInput.Value = (*currentProductPtr).setFlexMinutes;
                 nudDecimalInput.Visible = true;
                 nudDecimalInput.Focus();
 		        if(0 == (*currentProductPtr).SegmentedCookEn)
@@ -495,53 +440,28 @@ namespace DorneVex
             else if (Object.Equals(paraObject, txtFilterCount))
             {
 
-                Point location = txtFilterCount.Location;
-                Point temp4 = txtFilterCount.Location;
-                Point nudlocation = new Point(temp4.X, (location.Y + 1));
-
-                nudDecimalInput.Location = nudlocation;
+                nudDecimalInput.Location = new Point(txtFilterCount.Location.X, txtFilterCount.Location.Y + 1);
                 nudDecimalInput.Tag = txtFilterCount;
-                Decimal nudValueMIn = (Decimal)valueMin;
-                nudDecimalInput.Minimum = nudValueMIn;
-                Decimal nudValueMax = (Decimal)cookFlexValueMax;
-                nudDecimalInput.Maximum = nudValueMax;
-                Decimal nudFlexMinutes = (Decimal)((*currentProductPtr).totalFilterCount);
-                nudDecimalInput.Value = nudFlexMinutes;
+                nudDecimalInput.Minimum = valueMin;
+                nudDecimalInput.Maximum = cookFlexValueMax;
+                nudDecimalInput.Value = (*currentProductPtr).totalFilterCount;
                 nudDecimalInput.Visible = true;
                 nudDecimalInput.Focus();
             }
             else if (Object.Equals(paraObject, txtHoldTime))
             {
-                Point location = txtHoldTime.Location;
-                Point temp6 = txtHoldTime.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Location = new Point(txtHoldTime.Location.X, txtHoldTime.Location.Y + 1);
                 dtpTimeInput.Tag = txtHoldTime;
                 dtpTimeInput.Visible = true;
-                DateTime tempHoldTime;
-                DateTime holdtimestrimg;
-
-                tempHoldTime = Utility_getTimeValue((*currentProductPtr).holdTime);
-                holdtimestrimg = tempHoldTime;
-                dtpTimeInput.Value = holdtimestrimg;
+                dtpTimeInput.Value = Utility_getTimeValue((*currentProductPtr).holdTime);
                 dtpTimeInput.Focus();
             }
             else if (Object.Equals(paraObject, txtInstantOn))
             {
-                Point location = txtInstantOn.Location;
-                Point temp6 = txtInstantOn.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Location = new Point(txtInstantOn.Location.X, txtInstantOn.Location.Y + 1);
                 dtpTimeInput.Tag = txtInstantOn;
                 dtpTimeInput.Visible = true;
-                DateTime tempInstantOn;
-                DateTime instantstrimg;
-
-                tempInstantOn = Utility_getTimeValue((*currentProductPtr).instantOn);
-                instantstrimg = tempInstantOn;
-                dtpTimeInput.Value = instantstrimg;
+                dtpTimeInput.Value = Utility_getTimeValue((*currentProductPtr).instantOn);
                 dtpTimeInput.Focus();
             }
 
@@ -549,92 +469,43 @@ namespace DorneVex
 
             else if (Object.Equals(paraObject, txtShake1Time))
             {
-                Point location = txtShake1Time.Location;
-                Point temp6 = txtShake1Time.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Location = new Point(txtShake1Time.Location.X, txtShake1Time.Location.Y + 1);
                 dtpTimeInput.Tag = txtShake1Time;
                 dtpTimeInput.Visible = true;
-                DateTime tempShake1Time;
-                DateTime timeString;
-
-                tempShake1Time = Utility_getTimeValue((*currentProductPtr).shakeSet1);
-                timeString = tempShake1Time;
-                dtpTimeInput.Value = timeString;
+                dtpTimeInput.Value = Utility_getTimeValue((*currentProductPtr).shakeSet1);
                 dtpTimeInput.Focus();
             }
             else if (Object.Equals(paraObject, txtShake2Time))
             {
-                Point location = txtShake2Time.Location;
-                Point temp6 = txtShake2Time.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpTimeInput.Location = dtplocation;
+                dtpTimeInput.Location = new Point(txtShake2Time.Location.X, txtShake2Time.Location.Y + 1);
                 dtpTimeInput.Tag = txtShake2Time;
                 dtpTimeInput.Visible = true;
-                DateTime tempShakeTime;
-                DateTime timeString;
-
-                tempShakeTime = Utility_getTimeValue((*currentProductPtr).shakeSet2);
-                 
-                    timeString = tempShakeTime;
-                    dtpTimeInput.Value = timeString;
+                dtpTimeInput.Value = Utility_getTimeValue((*currentProductPtr).shakeSet2);
                     dtpTimeInput.Focus();
             }
             else if (Object.Equals(paraObject, txtSCShake1Time))
             {
-                Point location = txtSCShake1Time.Location;
-                Point temp6 = txtSCShake1Time.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpSCTimeInput.Location = dtplocation;
+                dtpSCTimeInput.Location = new Point(txtSCShake1Time.Location.X, txtSCShake1Time.Location.Y + 1);
                 dtpSCTimeInput.Tag = txtSCShake1Time;
                 dtpSCTimeInput.Visible = true;
-                DateTime tempScShakeTime;
-                DateTime timeString;
-
-                tempScShakeTime = Utility_getTimeValue((*currentProductPtr).shakeSet1);
-                   
-                    timeString = tempScShakeTime;
-                    dtpSCTimeInput.Value = timeString;
+                dtpSCTimeInput.Value = Utility_getTimeValue((*currentProductPtr).shakeSet1);
 
                     dtpSCTimeInput.Focus();
             }
             else if (Object.Equals(paraObject, txtSCShake2Time))
             {
-                Point location = txtSCShake2Time.Location;
-                Point temp6 = txtSCShake2Time.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpSCTimeInput.Location = dtplocation;
+                dtpSCTimeInput.Location = new Point(txtSCShake2Time.Location.X, txtSCShake2Time.Location.Y + 1);
                 dtpSCTimeInput.Tag = txtSCShake2Time;
                 dtpSCTimeInput.Visible = true;
-                DateTime tempScShakeTime2;
-                DateTime timeString2;
-
-                tempScShakeTime2 = Utility_getTimeValue((*currentProductPtr).shakeSet2);
-                    
-                    timeString2 = tempScShakeTime2;
-                    dtpSCTimeInput.Value = timeString2;
+                dtpSCTimeInput.Value = Utility_getTimeValue((*currentProductPtr).shakeSet2);
                     dtpSCTimeInput.Focus();
             }
             else if (Object.Equals(paraObject, txtSCShake3Time))
             {
-                Point location = txtSCShake3Time.Location;
-                Point temp6 = txtSCShake3Time.Location;
-                Point dtplocation = new Point(temp6.X, (location.Y + 1));
-
-                dtpSCTimeInput.Location = dtplocation;
+                dtpSCTimeInput.Location = new Point(txtSCShake3Time.Location.X, txtSCShake3Time.Location.Y + 1);
                 dtpSCTimeInput.Tag = txtSCShake3Time;
                 dtpSCTimeInput.Visible = true;
-                DateTime tempScShakeTime3;
-                DateTime timeString3;
-
-                tempScShakeTime3 = Utility_getTimeValue((*currentProductPtr).shakeSet3);
-                    
-                timeString3 = tempScShakeTime3;
-                    dtpSCTimeInput.Value = timeString3;
+                dtpSCTimeInput.Value = Utility_getTimeValue((*currentProductPtr).shakeSet3);
                     dtpSCTimeInput.Focus();
             }
             else
@@ -653,7 +524,7 @@ namespace DorneVex
         Boolean valid = true;
 
         productLibraryPtr = JC6Menus_getProductsMenu();
-        currentProductPtr = (Product*)((byte*)productLibraryPtr + (((currentProduct * sizeof(Product)) + 352) / 1) );
+        currentProductPtr = (Product*)((byte*)productLibraryPtr + currentProduct * sizeof(Product) + 352);
 
         nudValue = (int) this.nudSCDecimalInput.Value;
         int i = 0;
