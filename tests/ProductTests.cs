@@ -245,12 +245,15 @@ namespace DorneVex.Tests
 
 			Edit(Get<Label[]>("txtSCCookTemp")[1], "nudSCDecimalInput", 340);
 			Assert.AreEqual(340, *(ushort*)((byte*)ProductAt(0) + 600));
+			StringAssert.Contains("32\u00b0F to 375\u00b0F", Refused(Get<Label[]>("txtSCCookTemp")[1], "nudSCDecimalInput", 400));
 			(*Module1.JC6Menus_getProductsMenu()).tempMetric = 0;
 			Edit(Get<Label[]>("txtSCCookTemp")[2], "nudSCDecimalInput", 20);
 			Assert.AreEqual(20, *(ushort*)((byte*)ProductAt(0) + 606));
 			StringAssert.Contains("0\u00b0C to 190\u00b0C", Refused(Get<Label[]>("txtSCCookTemp")[2], "nudSCDecimalInput", 200));
 			Assert.AreEqual(20, *(ushort*)((byte*)ProductAt(0) + 606));
 			Edit(Get<Label[]>("txtSCCookFlex")[1], "nudSCDecimalInput", 4);
+			Assert.AreEqual(4, *((byte*)ProductAt(0) + 602));
+			StringAssert.Contains("0 to 9", Refused(Get<Label[]>("txtSCCookFlex")[1], "nudSCDecimalInput", 12));
 			Assert.AreEqual(4, *((byte*)ProductAt(0) + 602));
 			Edit(Get<object>("txtSCShake3Time"), "dtpSCTimeInput", 90);
 			Assert.AreEqual(90, (*ProductAt(0)).shakeSet3);
