@@ -530,17 +530,10 @@ namespace DorneVex
         int i = 0;
              do
              {
-                 Label temp1;
-                 temp1 = txtSCCookTemp[i];
-                 if (Object.Equals(this.nudSCDecimalInput.Tag, temp1))
+                 if (Object.Equals(this.nudSCDecimalInput.Tag, txtSCCookTemp[i]))
                  {
-                     String warning1;
-                     String str2;
-                     String str3;
-                     String warning2;
-                     String str4;
-                     String str5;
-                     if ((*productLibraryPtr).tempMetric == 0 ? (uint)nudValue > 190 : (uint)(nudValue - 32) > 343)
+                     String unit;
+                     if ((*productLibraryPtr).tempMetric == 0 ? nudValue < 0 || nudValue > 190 : nudValue < 32 || nudValue > 375)
                      {
                          valid = false;
                      }
@@ -553,7 +546,7 @@ namespace DorneVex
                      {
                          txtSCCookTemp[i].Text = System.Convert.ToString(nudValue);
 
-                         (*(ushort*)((byte*)currentProductPtr + ((i + 99) * 6))) = (ushort)nudValue;
+                         (*(ushort*)((byte*)currentProductPtr + (i * 6 + 594))) = (ushort)nudValue;
 
                          if (i == 0)
                          {
@@ -561,52 +554,38 @@ namespace DorneVex
                              (*currentProductPtr).setTemperature = (ushort)nudValue;
                              if (0 == (*productLibraryPtr).tempMetric)
                              {
-                                 str4 = "\u00b0C";
+                                 unit = "\u00b0C";
                              }
                              else
                              {
-                                 str4 = "\u00b0F";
+                                 unit = "\u00b0F";
                              }
-                             txtCookTemp.Text = System.Convert.ToString(nudValue) + str4;
+                             txtCookTemp.Text = System.Convert.ToString(nudValue) + unit;
                          }
                          if (0 == (*productLibraryPtr).tempMetric)
                          {
-                             str3 = "\u00b0C";
-                             txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + str3;
+                             txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + "\u00b0C";
                          }
                          else
                          {
-                             str2 = "\u00b0F";
-                             txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + str2;
+                             txtSCCookTemp[i].Text = txtSCCookTemp[i].Text + "\u00b0F";
                          }
                          i = 12;
                      }
                      else if ((*productLibraryPtr).tempMetric == 0)
                      {
-                         warning1 = "Warning";
-                         str5 = "\u00b0C";
-                         String str6;
-                         str6 = "\u00b0C to ";
-                         MessageBox.Show("Value is out of valid range! Valid range is from " + System.Convert.ToString(0) + str6 + System.Convert.ToString(190) + str5, warning1, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                         MessageBox.Show("Value is out of valid range! Valid range is from 0\u00b0C to 190\u00b0C", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                      }
                      else
                      {
-                         warning2 = "Warning";
-                         str4 = "\u00b0F";
-                         String str7;
-                         str7 = "\u00b0F to ";
-                         MessageBox.Show("Value is out of valid range! Valid range is from " + System.Convert.ToString(32) + str7 + System.Convert.ToString(375) + str4, warning2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                         MessageBox.Show("Value is out of valid range! Valid range is from 32\u00b0F to 375\u00b0F", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                      }
                  }
                  else
                  {
-                     Label temp2;
-                     temp2 = txtSCCookFlex[i];
-                     if (Object.Equals(this.nudSCDecimalInput.Tag, temp2))
+                     if (Object.Equals(this.nudSCDecimalInput.Tag, txtSCCookFlex[i]))
                      {
-                         String warning3;
-                         String str3;
-                         if ((uint)nudValue > 9)
+                         if (nudValue < 0 || nudValue > 9)
                          {
                              valid = false;
                          }
@@ -628,9 +607,7 @@ namespace DorneVex
                          }
                          else
                          {
-                             warning3 = "Warning";
-                             str3 = " to ";
-                             MessageBox.Show("Value is out of valid range! Valid range is from " + System.Convert.ToString(0) + str3 + System.Convert.ToString(9), warning3, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                             MessageBox.Show("Value is out of valid range! Valid range is from 0 to 9", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                          }
                          i = 12;
                      }
