@@ -17,7 +17,7 @@ namespace DorneVex
 			int numberOfGroups = *((byte*)ptr2 + 2);
 			for (num = 0; num < numberOfGroups; num++)
 			{
-				ptr = (sbyte*)ptr2 + (long)currentInputLanguage * 224L + 39L + (long)num * 28L;
+				ptr = (sbyte*)ptr2 + (currentInputLanguage * 8 + num) * 28 + 39;
 				if (*ptr != 0)
 				{
 					continue;
@@ -1122,7 +1122,7 @@ namespace DorneVex
 		{
 			if (currentoption != cbAfterCooking.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 338L + 352L) = ((sbyte)(cbAfterCooking.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).productPostCookState = (byte)cbAfterCooking.SelectedIndex;
 				currentoption = cbAfterCooking.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1132,7 +1132,7 @@ namespace DorneVex
 		{
 			if (SCcurrentnameshake1 != cbSCShake1Name.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 321L + 352L) = ((sbyte)(cbSCShake1Name.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeName1 = (byte)cbSCShake1Name.SelectedIndex;
 				SCcurrentnameshake1 = cbSCShake1Name.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1143,7 +1143,7 @@ namespace DorneVex
 		{
 			if (SCcurrentnameshake2 != cbSCShake2Name.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 327L + 352L) = ((sbyte)(cbSCShake2Name.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeName2 = (byte)cbSCShake2Name.SelectedIndex;
 				SCcurrentnameshake2 = cbSCShake2Name.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1154,7 +1154,7 @@ namespace DorneVex
 		{
 			if (SCcurrentnameshake3 != cbSCShake3Name.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 333L + 352L) = ((sbyte)(cbSCShake3Name.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeName3 = (byte)cbSCShake3Name.SelectedIndex;
 				SCcurrentnameshake3 = cbSCShake3Name.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1164,7 +1164,7 @@ namespace DorneVex
 		{
 			if (SCcurrentmodeshake1 != cbSCShake1Mode.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 320L + 352L) = ((sbyte)(cbSCShake1Mode.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeModes1 = (byte)cbSCShake1Mode.SelectedIndex;
 				SCcurrentmodeshake1 = cbSCShake1Mode.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1175,7 +1175,7 @@ namespace DorneVex
 		{
 			if (SCcurrentmodeshake2 != cbSCShake2Mode.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 326L + 352L) = ((sbyte)(cbSCShake2Mode.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeModes2 = (byte)cbSCShake2Mode.SelectedIndex;
 				SCcurrentmodeshake2 = cbSCShake2Mode.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1186,7 +1186,7 @@ namespace DorneVex
 		{
 			if (SCcurrentmodeshake3 != cbSCShake3Mode.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 332L + 352L) = ((sbyte)(cbSCShake3Mode.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeModes3 = (byte)cbSCShake3Mode.SelectedIndex;
 				SCcurrentmodeshake3 = cbSCShake3Mode.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1196,7 +1196,7 @@ namespace DorneVex
 		{
 			if (SCcurrenttoneshake1 != cbSCShake1Tone.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 322L + 352L) = ((sbyte)(cbSCShake1Tone.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeTone1 = (byte)cbSCShake1Tone.SelectedIndex;
 				SCcurrenttoneshake1 = cbSCShake1Tone.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1207,7 +1207,7 @@ namespace DorneVex
 		{
 			if (SCcurrenttoneshake2 != cbSCShake2Tone.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 328L + 352L) = ((sbyte)(cbSCShake2Tone.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeTone2 = (byte)cbSCShake2Tone.SelectedIndex;
 				SCcurrenttoneshake2 = cbSCShake2Tone.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1218,7 +1218,7 @@ namespace DorneVex
 		{
 			if (SCcurrenttoneshake3 != cbSCShake3Tone.SelectedIndex)
 			{
-				*((sbyte*)Module1.JC6Menus_getProductsMenu() + (long)currentProduct * 692L + 352L + 334L + 352L) = ((sbyte)(cbSCShake3Tone.SelectedIndex));
+				(*(Product*)((byte*)Module1.JC6Menus_getProductsMenu() + currentProduct * sizeof(Product) + 352)).shakeTone3 = (byte)cbSCShake3Tone.SelectedIndex;
 				SCcurrenttoneshake3 = cbSCShake3Tone.SelectedIndex;
 				this.loadProductNames();
 				this.loadSelectedProduct();
@@ -1364,7 +1364,7 @@ namespace DorneVex
 			languageselection.SelectedIndex = 0;
 			loadSelectionFields();
 			ProductGroups_Tag* ptr = Module1.JC6Menus_getProductGroups();
-			lanegroup.SelectedIndex = (int)(*((byte*)ptr + 2));
+			lanegroup.SelectedIndex = *((byte*)ptr + 2);
 			GC.KeepAlive(this);
 		}
 		/// <summary>
@@ -1378,7 +1378,7 @@ namespace DorneVex
 			setGroupsView();
 			loadSelectionFields();
 			ProductGroups_Tag* ptr = Module1.JC6Menus_getProductGroups();
-			lanegroup.SelectedIndex = (int)(*((byte*)ptr + 2));
+			lanegroup.SelectedIndex = *((byte*)ptr + 2);
 			GC.KeepAlive(this);
 		}
 		/// <summary>
