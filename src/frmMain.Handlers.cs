@@ -848,18 +848,12 @@ namespace DorneVex
 		/// <param name="e"></param>
 		private void txtEditName_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			char KeyChar;
-			byte selectedLanguage;
-
-
-			KeyChar = e.KeyChar;
-			if (KeyChar == 8 || KeyChar == 13)
+			if (e.KeyChar == 8 || e.KeyChar == 13)
 			{
 				return;
 			}
 
-			selectedLanguage = (byte)currentInputLanguage;
-			if (!Module1.JC6CharSet_isCharMapped(e.KeyChar, selectedLanguage))
+			if (!Module1.JC6CharSet_isCharMapped(e.KeyChar, (byte)currentInputLanguage))
 			{
 
 				e.Handled = true;
@@ -870,18 +864,12 @@ namespace DorneVex
 
 		private void txtSCEditName_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			char KeyChar;
-			byte selectedLanguage;
-
-
-			KeyChar = e.KeyChar;
-			if (KeyChar == 8 || KeyChar == 13)
+			if (e.KeyChar == 8 || e.KeyChar == 13)
 			{
 				return;
 			}
 
-			selectedLanguage = (byte)SCcurrentInputLanguage;
-			if (!Module1.JC6CharSet_isCharMapped(e.KeyChar, selectedLanguage))
+			if (!Module1.JC6CharSet_isCharMapped(e.KeyChar, (byte)SCcurrentInputLanguage))
 			{
 
 				e.Handled = true;
@@ -932,8 +920,7 @@ namespace DorneVex
 				{
 					if (clipboardtext[i] != 8 && clipboardtext[i] != 13 && clipboardtext[i] != 10)
 					{
-						byte selectedLanguage = (byte)currentInputLanguage;
-						if (!Module1.JC6CharSet_isCharMapped(clipboardtext[i], selectedLanguage))
+						if (!Module1.JC6CharSet_isCharMapped(clipboardtext[i], (byte)currentInputLanguage))
 						{
 							e.SuppressKeyPress = true;
 							GC.KeepAlive(this);
@@ -1030,8 +1017,7 @@ namespace DorneVex
 				{
 					if (entryText[i] != 10)
 					{
-						byte selectedLanguage = (byte)currentInputLanguage;
-						if (!Module1.JC6CharSet_isCharMapped(entryText[i], selectedLanguage))
+						if (!Module1.JC6CharSet_isCharMapped(entryText[i], (byte)currentInputLanguage))
 						{
 							txtNameInput.Text = nameOldValue;
 							GC.KeepAlive(this);
