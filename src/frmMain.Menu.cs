@@ -10,7 +10,6 @@ namespace DorneVex
 {
 	public partial class frmMain : Form
 	{
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool readTimeInput()
 		{
 			bool result = true;
@@ -173,12 +172,10 @@ namespace DorneVex
 				this.pnlMenuGroups.Visible = false;
 				this.pnlSegmentedCook.Visible = false;
 				this.pnlMenuProducts.Visible = true;
-				string text = "FQ4000 MenuSync" + " - ";
-				this.Text = text;
+				this.Text = "FQ4000 MenuSync - ";
 			}
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool saveMenuFile()
 		{
 			byte* lanes = (byte*)Module1.JC6Menus_getProductsMenu() + 420754;
@@ -202,7 +199,6 @@ namespace DorneVex
 			return result;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool saveAsNewMenuFile()
 		{
 			byte* lanes = (byte*)Module1.JC6Menus_getProductsMenu() + 420754;
@@ -216,7 +212,7 @@ namespace DorneVex
 					{
 						this.menuFileName = fileName;
 						flag = true;
-						string text = "FQ4000 MenuSync" + " - ";
+						string text = "FQ4000 MenuSync - ";
 						int num = this.menuFileName.LastIndexOf('\\');
 						text += this.menuFileName.Substring(num + 1);
 						this.Text = text;
@@ -230,7 +226,6 @@ namespace DorneVex
 			return flag;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool openMenuFile()
 		{
 			bool flag = false;
@@ -241,7 +236,7 @@ namespace DorneVex
 				if (this.dlgOpenFile.ShowDialog() == DialogResult.OK)
 				{
 					string fileName = this.dlgOpenFile.FileName;
-					string text = "FQ4000 MenuSync" + " - ";
+					string text = "FQ4000 MenuSync - ";
 					if (this.readMenuFile(fileName))
 					{
 						this.menuFileName = fileName;
@@ -310,9 +305,7 @@ namespace DorneVex
 				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + num3) * 28 + 39));
 				this.dgvMenuGroups.Rows[num3].Cells[1].Value = text;
 				this.dgvMenuGroups.Rows[num3].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
-				object[] items = new object[1];
-				items[0] = text;
-				this.lanegroup.Items.AddRange(items);
+				this.lanegroup.Items.Add(text);
 			}
 			this.lanegroup.Items.Add("ALL RECIPE");
 			this.currentGroup = 0;
@@ -343,9 +336,7 @@ namespace DorneVex
 			{
 				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + num) * 28 + 39));
 				this.dgvMenuGroups.Rows[num].Cells[1].Value = text;
-				object[] items = new object[1];
-				items[0] = text;
-				this.lanegroup.Items.AddRange(items);
+				this.lanegroup.Items.Add(text);
 			}
 			int num2 = 0;
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
@@ -842,7 +833,6 @@ namespace DorneVex
 		/// <summary>
 		/// Writes the value being edited in the control into the current product and shows it.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool readUserInput(object control)
 		{
 			bool result = true;
@@ -984,7 +974,6 @@ namespace DorneVex
 		/// <summary>
 		/// The menu file: the products, the groups, then the images added to the image list.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool writeMenuFile(string path)
 		{
 			bool result = true;
@@ -1018,7 +1007,6 @@ namespace DorneVex
 			return result;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool readMenuFile(string path)
 		{
 			bool result = false;
