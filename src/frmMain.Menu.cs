@@ -13,17 +13,17 @@ namespace DorneVex
 		private unsafe bool readTimeInput()
 		{
 			bool result = true;
-			int num = 0;
-			byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * 692 + 352;
-			ushort* cookTimeSeconds = (ushort*)(ptr + 586);
-			ushort* shake1Seconds = (ushort*)(ptr + 670);
-			ushort* shake2Seconds = (ushort*)(ptr + 676);
-			ushort* shake3Seconds = (ushort*)(ptr + 682);
-			int num2 = Module1.Utility_getTimeSeconds(this.dtpSCTimeInput.Value);
-			string text = Module1.Utility_getTimeString(this.dtpSCTimeInput.Value);
+			int earlierSegmentsTime = 0;
+			byte* product = (byte*)Module1.JC6Menus_getProductsMenu() + this.currentProduct * sizeof(Product) + 352;
+			ushort* cookTimeSeconds = (ushort*)(product + 586);
+			ushort* shake1Seconds = (ushort*)(product + 670);
+			ushort* shake2Seconds = (ushort*)(product + 676);
+			ushort* shake3Seconds = (ushort*)(product + 682);
+			int seconds = Module1.Utility_getTimeSeconds(this.dtpSCTimeInput.Value);
+			string timeText = Module1.Utility_getTimeString(this.dtpSCTimeInput.Value);
 			if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCShake1Time))
 			{
-				if (num2 < *cookTimeSeconds && (*shake2Seconds > num2 || *shake2Seconds == 0) && (*shake3Seconds > num2 || *shake3Seconds == 0))
+				if (seconds < *cookTimeSeconds && (*shake2Seconds > seconds || *shake2Seconds == 0) && (*shake3Seconds > seconds || *shake3Seconds == 0))
 				{
 					result = true;
 				}
@@ -33,8 +33,8 @@ namespace DorneVex
 				}
 				if (result)
 				{
-					this.txtSCShake1Time.Text = text;
-					*shake1Seconds = (ushort)num2;
+					this.txtSCShake1Time.Text = timeText;
+					*shake1Seconds = (ushort)seconds;
 				}
 				else if (*shake2Seconds == 0 && *shake3Seconds == 0)
 				{
@@ -47,7 +47,7 @@ namespace DorneVex
 			}
 			else if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCShake2Time))
 			{
-				if (num2 < *cookTimeSeconds && (*shake3Seconds > num2 || *shake3Seconds == 0) && *shake1Seconds < num2)
+				if (seconds < *cookTimeSeconds && (*shake3Seconds > seconds || *shake3Seconds == 0) && *shake1Seconds < seconds)
 				{
 					result = true;
 				}
@@ -57,8 +57,8 @@ namespace DorneVex
 				}
 				if (result)
 				{
-					this.txtSCShake2Time.Text = text;
-					*shake2Seconds = (ushort)num2;
+					this.txtSCShake2Time.Text = timeText;
+					*shake2Seconds = (ushort)seconds;
 				}
 				else if (*shake3Seconds != 0)
 				{
@@ -71,7 +71,7 @@ namespace DorneVex
 			}
 			else if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCShake3Time))
 			{
-				if (num2 < *cookTimeSeconds && num2 > *shake2Seconds && num2 > *shake1Seconds)
+				if (seconds < *cookTimeSeconds && seconds > *shake2Seconds && seconds > *shake1Seconds)
 				{
 					result = true;
 				}
@@ -81,8 +81,8 @@ namespace DorneVex
 				}
 				if (result)
 				{
-					this.txtSCShake3Time.Text = text;
-					*shake3Seconds = (ushort)num2;
+					this.txtSCShake3Time.Text = timeText;
+					*shake3Seconds = (ushort)seconds;
 				}
 				else
 				{
@@ -93,33 +93,32 @@ namespace DorneVex
 			{
 				for (int i = 0; i < 12; i++)
 				{
-					Label label = this.txtSCCookTime[i];
-					if (object.Equals(this.dtpSCTimeInput.Tag, label))
+					if (object.Equals(this.dtpSCTimeInput.Tag, this.txtSCCookTime[i]))
 					{
-						int num3 = 0;
-						int num4 = 0;
-						int num5 = 0;
+						int evenSegmentsTime = 0;
+						int oddSegmentsTime = 0;
+						int pairedSegments = 0;
 						if (i >= 2)
 						{
-							byte* ptr2 = ptr + 598;
-							int num6 = ((i - 2) >> 1) + 1;
-							num5 = num6 << 1;
+							byte* oddSegmentTime = product + 598;
+							int pairs = ((i - 2) >> 1) + 1;
+							pairedSegments = pairs << 1;
 							do
 							{
-								num3 = *(ushort*)(ptr2 - 6) + num3;
-								num4 = *(ushort*)ptr2 + num4;
-								ptr2 += 12;
+								evenSegmentsTime = *(ushort*)(oddSegmentTime - 6) + evenSegmentsTime;
+								oddSegmentsTime = *(ushort*)oddSegmentTime + oddSegmentsTime;
+								oddSegmentTime += 12;
 							}
-							while (--num6 > 0);
+							while (--pairs > 0);
 						}
-						if (num5 < i)
+						if (pairedSegments < i)
 						{
-							num = *(ushort*)(ptr + num5 * 6 + 592) + num;
+							earlierSegmentsTime = *(ushort*)(product + pairedSegments * 6 + 592) + earlierSegmentsTime;
 						}
-						num = num4 + num3 + num;
-						if (num <= *cookTimeSeconds && *cookTimeSeconds >= num + num2)
+						earlierSegmentsTime = oddSegmentsTime + evenSegmentsTime + earlierSegmentsTime;
+						if (earlierSegmentsTime <= *cookTimeSeconds && *cookTimeSeconds >= earlierSegmentsTime + seconds)
 						{
-							if (num2 <= 3600)
+							if (seconds <= 3600)
 							{
 								result = true;
 							}
@@ -129,8 +128,8 @@ namespace DorneVex
 							}
 							if (result)
 							{
-								this.txtSCCookTime[i].Text = text;
-								*(ushort*)(ptr + i * 6 + 592) = (ushort)num2;
+								this.txtSCCookTime[i].Text = timeText;
+								*(ushort*)(product + i * 6 + 592) = (ushort)seconds;
 							}
 							else
 							{
