@@ -201,7 +201,7 @@ namespace DorneVex
 		private unsafe bool saveAsNewMenuFile()
 		{
 			byte* lanes = (byte*)Module1.JC6Menus_getProductsMenu() + 420754;
-			bool flag = false;
+			bool saved = false;
 			if (lanes[0] != 0 && lanes[1] != 0 && lanes[2] != 0 && lanes[3] != 0 && lanes[4] != 0 && lanes[5] != 0 && lanes[6] != 0 && lanes[7] != 0 && lanes[8] != 0 && lanes[9] != 0 && lanes[10] != 0 && lanes[11] != 0)
 			{
 				if (!this.isAnyGroupNameEmpty() && this.dlgSaveFile.ShowDialog() == DialogResult.OK)
@@ -210,11 +210,11 @@ namespace DorneVex
 					if (this.writeMenuFile(fileName))
 					{
 						this.menuFileName = fileName;
-						flag = true;
-						string text = "FQ4000 MenuSync - ";
-						int num = this.menuFileName.LastIndexOf('\\');
-						text += this.menuFileName.Substring(num + 1);
-						this.Text = text;
+						saved = true;
+						string title = "FQ4000 MenuSync - ";
+						int lastBackslash = this.menuFileName.LastIndexOf('\\');
+						title += this.menuFileName.Substring(lastBackslash + 1);
+						this.Text = title;
 					}
 				}
 			}
@@ -222,12 +222,12 @@ namespace DorneVex
 			{
 				MessageBox.Show("Select Product In All Lanes ");
 			}
-			return flag;
+			return saved;
 		}
 
 		private bool openMenuFile()
 		{
-			bool flag = false;
+			bool opened = false;
 			DialogResult dialogResult = MessageBox.Show("Save menu file?", "Save...", MessageBoxButtons.YesNoCancel);
 			bool proceed = dialogResult == DialogResult.No || (dialogResult == DialogResult.Yes && this.saveMenuFile());
 			if (proceed)
@@ -235,20 +235,20 @@ namespace DorneVex
 				if (this.dlgOpenFile.ShowDialog() == DialogResult.OK)
 				{
 					string fileName = this.dlgOpenFile.FileName;
-					string text = "FQ4000 MenuSync - ";
+					string title = "FQ4000 MenuSync - ";
 					if (this.readMenuFile(fileName))
 					{
 						this.menuFileName = fileName;
-						flag = true;
-						int num = fileName.LastIndexOf('\\');
-						text += this.menuFileName.Substring(num + 1);
+						opened = true;
+						int lastBackslash = fileName.LastIndexOf('\\');
+						title += this.menuFileName.Substring(lastBackslash + 1);
 					}
 					else
 					{
 						this.menuFileName = "";
 						this.loadDefaultMenu();
 					}
-					this.Text = text;
+					this.Text = title;
 					this.currentInputLanguage = 0;
 					this.cbInputLanguage.SelectedIndex = 0;
 					this.languageselection.SelectedIndex = this.currentInputLanguage;
@@ -266,25 +266,24 @@ namespace DorneVex
 				}
 			}
 			GC.KeepAlive(this);
-			return flag;
+			return opened;
 		}
 
 		private unsafe void setGroupsView()
 		{
 			this.cbGroupLanguage.SelectedIndex = this.currentInputLanguage;
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu() + 352;
-			for (int num = 0; num != 40; num++)
+			for (int product = 0; product != 40; product++)
 			{
-				this.dgvMenuGroupProducts.Rows[num].DefaultCellStyle.BackColor = SystemColors.Window;
-				this.dgvMenuGroupProducts.Rows[num].Cells[0].Value = Convert.ToString(num + 1);
-				this.dgvMenuGroupProducts.Rows[num].Cells[1].Value = false;
-				string cellValue = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + 3));
-				this.dgvMenuGroupProducts.Rows[num].Cells[2].Value = cellValue;
+				this.dgvMenuGroupProducts.Rows[product].DefaultCellStyle.BackColor = SystemColors.Window;
+				this.dgvMenuGroupProducts.Rows[product].Cells[0].Value = Convert.ToString(product + 1);
+				this.dgvMenuGroupProducts.Rows[product].Cells[1].Value = false;
+				this.dgvMenuGroupProducts.Rows[product].Cells[2].Value = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + 3));
 				if (productsMenu[667] == 0)
 				{
-					this.dgvMenuGroupProducts.Rows[num].DefaultCellStyle.BackColor = SystemColors.Window;
+					this.dgvMenuGroupProducts.Rows[product].DefaultCellStyle.BackColor = SystemColors.Window;
 				}
-				productsMenu += 692;
+				productsMenu += sizeof(Product);
 			}
 			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
 			if (productGroups[2] >= 8)
@@ -292,18 +291,18 @@ namespace DorneVex
 				productGroups[2] = 0;
 			}
 			this.dgvMenuGroups.Rows.Clear();
-			byte b = productGroups[2];
-			if (b > 0)
+			byte groupCount = productGroups[2];
+			if (groupCount > 0)
 			{
-				this.dgvMenuGroups.Rows.Add((int)b);
+				this.dgvMenuGroups.Rows.Add((int)groupCount);
 			}
 			this.lanegroup.Items.Clear();
-			for (int num3 = 0; num3 < productGroups[2]; num3++)
+			for (int group = 0; group < productGroups[2]; group++)
 			{
-				this.dgvMenuGroups.Rows[num3].Cells[0].Value = Convert.ToString(num3 + 1);
-				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + num3) * 28 + 39));
-				this.dgvMenuGroups.Rows[num3].Cells[1].Value = text;
-				this.dgvMenuGroups.Rows[num3].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
+				this.dgvMenuGroups.Rows[group].Cells[0].Value = Convert.ToString(group + 1);
+				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + group) * 28 + 39));
+				this.dgvMenuGroups.Rows[group].Cells[1].Value = text;
+				this.dgvMenuGroups.Rows[group].DefaultCellStyle.Font = this.dgvMenuGroups.Font;
 				this.lanegroup.Items.Add(text);
 			}
 			this.lanegroup.Items.Add("ALL RECIPE");
@@ -331,19 +330,18 @@ namespace DorneVex
 		{
 			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
 			this.lanegroup.Items.Clear();
-			for (int num = 0; num < productGroups[2]; num++)
+			for (int group = 0; group < productGroups[2]; group++)
 			{
-				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + num) * 28 + 39));
-				this.dgvMenuGroups.Rows[num].Cells[1].Value = text;
+				string text = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productGroups + (this.currentInputLanguage * 8 + group) * 28 + 39));
+				this.dgvMenuGroups.Rows[group].Cells[1].Value = text;
 				this.lanegroup.Items.Add(text);
 			}
-			int num2 = 0;
+			int product = 0;
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
-			for (int num3 = 0; num3 < 27680; num3 += 692)
+			for (int productOffset = 0; productOffset < 40 * sizeof(Product); productOffset += sizeof(Product))
 			{
-				string cellValue = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + num3 + 355));
-				this.dgvMenuGroupProducts.Rows[num2].Cells[2].Value = cellValue;
-				num2++;
+				this.dgvMenuGroupProducts.Rows[product].Cells[2].Value = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + productOffset + 355));
+				product++;
 			}
 			GC.KeepAlive(this);
 		}
@@ -533,19 +531,19 @@ namespace DorneVex
 		private unsafe void groupProductClicked(int index)
 		{
 			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
-			byte* ptr = (byte*)Module1.JC6Menus_getProductsMenu() + index * 692;
-			if (ptr[1019] != 0 && productGroups[2] > 0)
+			byte* product = (byte*)Module1.JC6Menus_getProductsMenu() + index * sizeof(Product);
+			if (product[1019] != 0 && productGroups[2] > 0)
 			{
-				int num = 1 << this.currentGroup + 1;
+				int groupBit = 1 << this.currentGroup + 1;
 				if (Convert.ToBoolean(this.dgvMenuGroupProducts.Rows[index].Cells[1].Value))
 				{
 					this.dgvMenuGroupProducts.Rows[index].Cells[1].Value = false;
-					ptr[1017] = (byte)(ptr[1017] & ~num);
+					product[1017] = (byte)(product[1017] & ~groupBit);
 				}
 				else
 				{
 					this.dgvMenuGroupProducts.Rows[index].Cells[1].Value = true;
-					ptr[1017] = (byte)(ptr[1017] | num);
+					product[1017] = (byte)(product[1017] | groupBit);
 				}
 			}
 			GC.KeepAlive(this);
@@ -570,25 +568,25 @@ namespace DorneVex
 
 		private unsafe void SaveData(int lanegroupIndex, int laneProductIndex, int laneIndex)
 		{
-			int num = 0;
-			int num2 = 0;
+			int productNumber = 0;
+			int listIndex = 0;
 			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
-			int num3 = 1 << lanegroupIndex + 1;
+			int groupBit = 1 << lanegroupIndex + 1;
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
-			byte* ptr = productsMenu + 1019;
+			byte* productEnabled = productsMenu + 1019;
 			if (lanegroupIndex == productGroups[2])
 			{
 				for (int i = 0; i < 40; i++)
 				{
-					if (*ptr != 0)
+					if (*productEnabled != 0)
 					{
-						if (num2 == laneProductIndex)
+						if (listIndex == laneProductIndex)
 						{
-							num = i + 1;
+							productNumber = i + 1;
 						}
-						num2++;
+						listIndex++;
 					}
-					ptr += 692;
+					productEnabled += sizeof(Product);
 				}
 				laneIndex--;
 			}
@@ -596,19 +594,19 @@ namespace DorneVex
 			{
 				for (int j = 0; j < 40; j++)
 				{
-					if ((ptr[-2] & num3) == num3 && *ptr != 0)
+					if ((productEnabled[-2] & groupBit) == groupBit && *productEnabled != 0)
 					{
-						if (num2 == laneProductIndex)
+						if (listIndex == laneProductIndex)
 						{
-							num = j + 1;
+							productNumber = j + 1;
 						}
-						num2++;
+						listIndex++;
 					}
-					ptr += 692;
+					productEnabled += sizeof(Product);
 				}
 				laneIndex += lanegroupIndex * 24 + 23;
 			}
-			productsMenu[laneIndex + 420754] = (byte)num;
+			productsMenu[laneIndex + 420754] = (byte)productNumber;
 			GC.KeepAlive(this);
 		}
 
