@@ -373,11 +373,11 @@ namespace DorneVex
 				Font font = new Font(this.dgvMenuGroups.Font, FontStyle.Bold);
 				if (0 < productGroups[2])
 				{
-					byte* ptr = productGroups + 4;
+					byte* groupEnabled = productGroups + 4;
 					int i = 0;
 					do
 					{
-						if (1 == ptr[i])
+						if (1 == groupEnabled[i])
 						{
 							this.dgvMenuGroups.Rows[i].DefaultCellStyle.Font = font;
 						}
@@ -389,18 +389,18 @@ namespace DorneVex
 					}
 					while (i < productGroups[2]);
 				}
-				int num = 1 << this.currentGroup + 1;
+				int groupBit = 1 << this.currentGroup + 1;
 				byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
 				this.lanesclear();
-				int num2 = 0;
-				int num3 = 0;
-				byte* ptr2 = productsMenu + 1017;
+				int row = 0;
+				int productOffset = 0;
+				byte* groupBits = productsMenu + 1017;
 				do
 				{
-					if ((ptr2[num3] & num) == num)
+					if ((groupBits[productOffset] & groupBit) == groupBit)
 					{
-						this.dgvMenuGroupProducts.Rows[num2].Cells[1].Value = true;
-						string text2 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + num3 + 355));
+						this.dgvMenuGroupProducts.Rows[row].Cells[1].Value = true;
+						string text2 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + productOffset + 355));
 						this.lane1.Items.AddRange(new object[]
 						{
 							text2
@@ -452,25 +452,25 @@ namespace DorneVex
 					}
 					else
 					{
-						this.dgvMenuGroupProducts.Rows[num2].Cells[1].Value = false;
+						this.dgvMenuGroupProducts.Rows[row].Cells[1].Value = false;
 					}
-					num2++;
-					num3 += 692;
+					row++;
+					productOffset += sizeof(Product);
 				}
-				while (num3 < 27680);
+				while (productOffset < 40 * sizeof(Product));
 			}
 			else if (this.lanegroup.SelectedItem == "ALL RECIPE")
 			{
 				this.lanesclear();
-				int num4 = 0;
-				int num5 = 0;
+				int row = 0;
+				int productOffset = 0;
 				do
 				{
-					byte* productsMenu2 = (byte*)Module1.JC6Menus_getProductsMenu();
-					if (productsMenu2[num5 + 1019] != 0)
+					byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
+					if (productsMenu[productOffset + 1019] != 0)
 					{
-						this.dgvMenuGroupProducts.Rows[num4].Cells[1].Value = true;
-						string text3 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu2 + this.currentInputLanguage * 58 + num5 + 355));
+						this.dgvMenuGroupProducts.Rows[row].Cells[1].Value = true;
+						string text3 = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + productOffset + 355));
 						this.lane1.Items.AddRange(new object[]
 						{
 							text3
@@ -520,10 +520,10 @@ namespace DorneVex
 							text3
 						});
 					}
-					num4++;
-					num5 += 692;
+					row++;
+					productOffset += sizeof(Product);
 				}
-				while (num5 < 27680);
+				while (productOffset < 40 * sizeof(Product));
 			}
 			GC.KeepAlive(this);
 		}
@@ -793,33 +793,33 @@ namespace DorneVex
 		{
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
 			byte* start = productsMenu + 420755;
-			byte* ptr = start;
-			int num = 0;
-			while (ptr - start < 6)
+			byte* lane = start;
+			int product = 0;
+			while (lane - start < 6)
 			{
-				if (productsMenu[num * 692 + 1019] != 0)
+				if (productsMenu[product * sizeof(Product) + 1019] != 0)
 				{
-					byte num2 = (byte)(num + 1);
-					ptr[-1] = num2;
-					*ptr = num2;
-					ptr[5] = num2;
-					ptr[6] = num2;
-					ptr += 2;
+					byte productNumber = (byte)(product + 1);
+					lane[-1] = productNumber;
+					*lane = productNumber;
+					lane[5] = productNumber;
+					lane[6] = productNumber;
+					lane += 2;
 				}
-				if (ptr - start < 6 && num == 39)
+				if (lane - start < 6 && product == 39)
 				{
-					byte b = productsMenu[420754];
-					productsMenu[420756] = b;
-					productsMenu[420757] = b;
-					productsMenu[420758] = b;
-					productsMenu[420759] = b;
-					productsMenu[420762] = b;
-					productsMenu[420763] = b;
-					productsMenu[420764] = b;
-					productsMenu[420765] = b;
+					byte firstLaneProduct = productsMenu[420754];
+					productsMenu[420756] = firstLaneProduct;
+					productsMenu[420757] = firstLaneProduct;
+					productsMenu[420758] = firstLaneProduct;
+					productsMenu[420759] = firstLaneProduct;
+					productsMenu[420762] = firstLaneProduct;
+					productsMenu[420763] = firstLaneProduct;
+					productsMenu[420764] = firstLaneProduct;
+					productsMenu[420765] = firstLaneProduct;
 				}
-				num++;
-				if (num >= 40)
+				product++;
+				if (product >= 40)
 				{
 					break;
 				}
