@@ -612,17 +612,16 @@ namespace DorneVex
 
 		private unsafe void loadSelectionFields()
 		{
-			bool flag = true;
-			int num = 0;
-			int num2 = 0;
+			int selectedIndex = 0;
+			int listIndex = 0;
 			byte* productGroups = (byte*)Module1.JC6Menus_getProductGroups();
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
-			byte b = productGroups[2];
-			if (this.SelectLaneGroup > b)
+			byte groupCount = productGroups[2];
+			if (this.SelectLaneGroup > groupCount)
 			{
-				this.SelectLaneGroup = b + 1;
+				this.SelectLaneGroup = groupCount + 1;
 			}
-			int num3 = 1 << this.SelectLaneGroup;
+			int groupBit = 1 << this.SelectLaneGroup;
 			this.pnlMenuProducts.Visible = false;
 			this.pnllanes.Visible = true;
 			this.pnlMenuGroups.Visible = false;
@@ -633,79 +632,79 @@ namespace DorneVex
 			}
 			this.languageselection.SelectedIndex = this.SelectLaneLanguage - 1;
 			this.lanegroup.SelectedIndex = this.SelectLaneGroup - 1;
-			for (int num4 = 1; num4 <= 24; num4++)
+			for (int lane = 1; lane <= 24; lane++)
 			{
-				int num5 = this.SelectLaneGroup;
-				if (num5 <= 0)
+				int laneGroup = this.SelectLaneGroup;
+				if (laneGroup <= 0)
 				{
 					break;
 				}
-				if (num5 == productGroups[2] + 1)
+				if (laneGroup == productGroups[2] + 1)
 				{
-					int num9 = productsMenu[num4 + 420753];
-					if (num9 != 0)
+					int productIndex = productsMenu[lane + 420753];
+					if (productIndex != 0)
 					{
-						num9--;
-						if (productsMenu[num9 * 692 + 1019] != 0)
+						productIndex--;
+						if (productsMenu[productIndex * sizeof(Product) + 1019] != 0)
 						{
-							bool flag3 = false;
-							int num10 = 0;
-							byte* ptr4 = productsMenu + 1019;
+							bool found = false;
+							int i = 0;
+							byte* productEnabled = productsMenu + 1019;
 							do
 							{
-								if (*ptr4 != 0)
+								if (*productEnabled != 0)
 								{
-									if (num10 == num9)
+									if (i == productIndex)
 									{
-										num = num2;
-										flag3 = true;
+										selectedIndex = listIndex;
+										found = true;
 									}
-									num2++;
+									listIndex++;
 								}
-								num10++;
-								ptr4 += 692;
+								i++;
+								productEnabled += sizeof(Product);
 							}
-							while (num10 < 40);
-							num2 = 0;
-							if (flag3 == flag)
+							while (i < 40);
+							listIndex = 0;
+							if (found)
 							{
-								switch (num4)
+								switch (lane)
 								{
 								case 1:
-									this.lane1.SelectedIndex = num;
+									this.lane1.SelectedIndex = selectedIndex;
 									break;
 								case 2:
-									this.lane2.SelectedIndex = num;
+									this.lane2.SelectedIndex = selectedIndex;
 									break;
 								case 3:
-									this.lane3.SelectedIndex = num;
+									this.lane3.SelectedIndex = selectedIndex;
 									break;
 								case 4:
-									this.lane4.SelectedIndex = num;
+									this.lane4.SelectedIndex = selectedIndex;
 									break;
 								case 5:
-									this.lane5.SelectedIndex = num;
+									this.lane5.SelectedIndex = selectedIndex;
 									break;
 								case 6:
-									this.lane6.SelectedIndex = num;
+									this.lane6.SelectedIndex = selectedIndex;
 									break;
 								case 7:
-									this.lane7.SelectedIndex = num;
+									this.lane7.SelectedIndex = selectedIndex;
 									break;
 								case 8:
-									this.lane8.SelectedIndex = num;
+									this.lane8.SelectedIndex = selectedIndex;
 									break;
 								case 9:
-									this.lane9.SelectedIndex = num;
+									this.lane9.SelectedIndex = selectedIndex;
 									break;
 								case 10:
-									this.lane10.SelectedIndex = num;
+									this.lane10.SelectedIndex = selectedIndex;
 									break;
 								case 11:
-									this.lane11.SelectedIndex = num;
+									this.lane11.SelectedIndex = selectedIndex;
 									break;
 								case 12:
-									this.lane12.SelectedIndex = num;
+									this.lane12.SelectedIndex = selectedIndex;
 									break;
 								}
 							}
@@ -714,71 +713,71 @@ namespace DorneVex
 				}
 				else
 				{
-					int num6 = productsMenu[num4 + num5 * 24 + 420753];
-					if (num6 != 0)
+					int productIndex = productsMenu[lane + laneGroup * 24 + 420753];
+					if (productIndex != 0)
 					{
-						num6--;
-						byte* ptr2 = productsMenu + num6 * 692;
-						if ((ptr2[1017] & num3) == num3 && ptr2[1019] != 0)
+						productIndex--;
+						byte* product = productsMenu + productIndex * sizeof(Product);
+						if ((product[1017] & groupBit) == groupBit && product[1019] != 0)
 						{
-							bool flag2 = false;
-							int num7 = 0;
-							byte* ptr3 = productsMenu + 1019;
+							bool found = false;
+							int i = 0;
+							byte* productEnabled = productsMenu + 1019;
 							do
 							{
-								if ((ptr3[-2] & num3) == num3 && *ptr3 != 0)
+								if ((productEnabled[-2] & groupBit) == groupBit && *productEnabled != 0)
 								{
-									if (num7 == num6)
+									if (i == productIndex)
 									{
-										num = num2;
-										flag2 = true;
+										selectedIndex = listIndex;
+										found = true;
 									}
-									num2++;
+									listIndex++;
 								}
-								num7++;
-								ptr3 += 692;
+								i++;
+								productEnabled += sizeof(Product);
 							}
-							while (num7 < 40);
-							num2 = 0;
-							if (flag2 == flag)
+							while (i < 40);
+							listIndex = 0;
+							if (found)
 							{
-								switch (num4)
+								switch (lane)
 								{
 								case 1:
-									this.lane1.SelectedIndex = num;
+									this.lane1.SelectedIndex = selectedIndex;
 									break;
 								case 2:
-									this.lane2.SelectedIndex = num;
+									this.lane2.SelectedIndex = selectedIndex;
 									break;
 								case 3:
-									this.lane3.SelectedIndex = num;
+									this.lane3.SelectedIndex = selectedIndex;
 									break;
 								case 4:
-									this.lane4.SelectedIndex = num;
+									this.lane4.SelectedIndex = selectedIndex;
 									break;
 								case 5:
-									this.lane5.SelectedIndex = num;
+									this.lane5.SelectedIndex = selectedIndex;
 									break;
 								case 6:
-									this.lane6.SelectedIndex = num;
+									this.lane6.SelectedIndex = selectedIndex;
 									break;
 								case 7:
-									this.lane7.SelectedIndex = num;
+									this.lane7.SelectedIndex = selectedIndex;
 									break;
 								case 8:
-									this.lane8.SelectedIndex = num;
+									this.lane8.SelectedIndex = selectedIndex;
 									break;
 								case 9:
-									this.lane9.SelectedIndex = num;
+									this.lane9.SelectedIndex = selectedIndex;
 									break;
 								case 10:
-									this.lane10.SelectedIndex = num;
+									this.lane10.SelectedIndex = selectedIndex;
 									break;
 								case 11:
-									this.lane11.SelectedIndex = num;
+									this.lane11.SelectedIndex = selectedIndex;
 									break;
 								case 12:
-									this.lane12.SelectedIndex = num;
+									this.lane12.SelectedIndex = selectedIndex;
 									break;
 								}
 							}
