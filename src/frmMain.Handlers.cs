@@ -1460,7 +1460,7 @@ namespace DorneVex
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
 			for (int i = 0; i < 40; i++)
 			{
-				productsMenu[i * 692 + 1017] &= (byte)~(1 << (newGroup + 1));
+				productsMenu[i * sizeof(Product) + 1017] &= (byte)~(1 << (newGroup + 1));
 			}
 			for (int lane = 0; lane < 24; lane++)
 			{

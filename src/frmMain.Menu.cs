@@ -833,7 +833,7 @@ namespace DorneVex
 		{
 			bool result = true;
 			ProductLibrary* productsMenu = Module1.JC6Menus_getProductsMenu();
-			Product* product = (Product*)((byte*)productsMenu + this.currentProduct * 692 + 352);
+			Product* product = (Product*)((byte*)productsMenu + this.currentProduct * sizeof(Product) + 352);
 			if (object.Equals(control, this.dtpSCTimeInput))
 			{
 				result = this.readTimeInput();
@@ -1042,8 +1042,8 @@ namespace DorneVex
 		private unsafe void deleteSelectedProduct()
 		{
 			byte* productsMenu = (byte*)Module1.JC6Menus_getProductsMenu();
-			byte* product = productsMenu + this.currentProduct * 692 + 352;
-			for (int i = 0; i < 692; i++)
+			byte* product = productsMenu + this.currentProduct * sizeof(Product) + 352;
+			for (int i = 0; i < sizeof(Product); i++)
 			{
 				product[i] = 0;
 			}
@@ -1088,7 +1088,7 @@ namespace DorneVex
 					}
 				}
 				int lowerBits = (1 << (this.currentGroup + 1)) - 1;
-				for (byte* bits = productsMenu + 1017; bits < productsMenu + 1017 + 40 * 692; bits += 692)
+				for (byte* bits = productsMenu + 1017; bits < productsMenu + 1017 + 40 * sizeof(Product); bits += sizeof(Product))
 				{
 					*bits = (byte)((*bits & lowerBits) | ((*bits >> 1) & ~lowerBits));
 				}
