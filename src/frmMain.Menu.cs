@@ -281,7 +281,7 @@ namespace DorneVex
 				this.dgvMenuGroupProducts.Rows[product].Cells[2].Value = Module1.Utility_convertUtf8ToUnicode((sbyte*)(productsMenu + this.currentInputLanguage * 58 + 3));
 				if (productsMenu[667] == 0)
 				{
-					this.dgvMenuGroupProducts.Rows[product].DefaultCellStyle.BackColor = SystemColors.Window;
+					this.dgvMenuGroupProducts.Rows[product].DefaultCellStyle.BackColor = SystemColors.Control;
 				}
 				productsMenu += sizeof(Product);
 			}

@@ -167,6 +167,7 @@ namespace DorneVex {
             this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblMenuProducts = new System.Windows.Forms.LinkLabel();
+            this.lblGroupsMenuProducts = new System.Windows.Forms.LinkLabel();
             this.lblGroupSetup = new System.Windows.Forms.Label();
             this.lblGroupProducts = new System.Windows.Forms.Label();
             this.dgvMenuGroupProducts = new System.Windows.Forms.DataGridView();
@@ -211,7 +212,7 @@ namespace DorneVex {
             this.pnlMenuProducts.SuspendLayout();
             this.pnllanes.SuspendLayout();
             this.menuDeleteProduct.SuspendLayout();
-            this.pnlGroupEnable.SuspendLayout();
+            this.pnlSegmentedCook.SuspendLayout();
             this.SuspendLayout();
             // 
             // msMain
@@ -2471,7 +2472,7 @@ namespace DorneVex {
             this.pnlMenuGroups.Controls.Add(this.btnDeleteGroup);
             this.pnlMenuGroups.Controls.Add(this.lblGroups);
             this.pnlMenuGroups.Controls.Add(this.dgvMenuGroups);
-            this.pnlMenuGroups.Controls.Add(this.lblMenuProducts);
+            this.pnlMenuGroups.Controls.Add(this.lblGroupsMenuProducts);
             this.pnlMenuGroups.Controls.Add(this.lblGroupSetup);
             this.pnlMenuGroups.Controls.Add(this.lblGroupProducts);
             this.pnlMenuGroups.Controls.Add(this.dgvMenuGroupProducts);
@@ -2550,6 +2551,19 @@ namespace DorneVex {
             this.linkLabel1.Text = "Lane Products";
             this.linkLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            // 
+            // lblGroupsMenuProducts
+            // 
+            this.lblGroupsMenuProducts.AutoSize = true;
+            this.lblGroupsMenuProducts.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGroupsMenuProducts.Location = new System.Drawing.Point(100, 434);
+            this.lblGroupsMenuProducts.Name = "lblGroupsMenuProducts";
+            this.lblGroupsMenuProducts.Size = new System.Drawing.Size(35, 13);
+            this.lblGroupsMenuProducts.TabIndex = 88;
+            this.lblGroupsMenuProducts.TabStop = true;
+            this.lblGroupsMenuProducts.Text = "Menu Products";
+            this.lblGroupsMenuProducts.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblGroupsMenuProducts.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblMenuProducts_LinkClicked);
             // 
             // pnllanes
             // 
@@ -3188,6 +3202,7 @@ namespace DorneVex {
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
         private System.Windows.Forms.LinkLabel lblMenuProducts;
+        private System.Windows.Forms.LinkLabel lblGroupsMenuProducts;
         private System.Windows.Forms.Label lblGroupSetup;
         private System.Windows.Forms.Label lblGroupProducts;
         private System.Windows.Forms.DataGridView dgvMenuGroupProducts;

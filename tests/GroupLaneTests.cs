@@ -35,12 +35,17 @@ namespace DorneVex.Tests
 		[Test]
 		public void MenuGroupsLinkOpensTheGroupsPanel()
 		{
+			(*ProductAt(1)).productDBEnable = 0;
 			OpenGroups();
 			Assert.IsTrue(Get<Panel>("pnlMenuGroups").Visible);
+			Assert.AreEqual("Menu Products", Get<LinkLabel>("lblGroupsMenuProducts").Text);
+			Assert.AreSame(Get<Panel>("pnlMenuGroups"), Get<LinkLabel>("lblGroupsMenuProducts").Parent);
 			Assert.IsFalse(Get<Panel>("pnlMenuProducts").Visible);
 			DataGridView products = Get<DataGridView>("dgvMenuGroupProducts");
 			Assert.AreEqual(40, products.Rows.Count);
 			Assert.AreEqual("PRODUCT 40", products.Rows[39].Cells[2].Value);
+			Assert.AreEqual(SystemColors.Window, products.Rows[0].DefaultCellStyle.BackColor);
+			Assert.AreEqual(SystemColors.Control, products.Rows[1].DefaultCellStyle.BackColor);
 			Assert.AreEqual(0, Get<DataGridView>("dgvMenuGroups").Rows.Count);
 			Assert.IsFalse(Get<CustomTextBox>("txtGroupName").Enabled);
 		}
@@ -82,6 +87,10 @@ namespace DorneVex.Tests
 		{
 			OpenGroups();
 			AddGroup("FRIES");
+			bool laidOut = false;
+			Get<Panel>("pnlGroupEnable").Layout += delegate { laidOut = true; };
+			Get<Panel>("pnlGroupEnable").PerformLayout();
+			Assert.IsTrue(laidOut);
 			Get<RadioButton>("rbGroupEnabled").Checked = true;
 			Assert.AreEqual(1, Groups[4]);
 			Assert.IsTrue(Get<DataGridView>("dgvMenuGroups").Rows[0].DefaultCellStyle.Font.Bold);
@@ -158,6 +167,7 @@ namespace DorneVex.Tests
 			Assert.IsTrue(Get<Panel>("pnllanes").Visible);
 			Assert.AreEqual("ALL RECIPE", Get<ComboBox>("lanegroup").SelectedItem);
 			Assert.AreEqual(new[] { 0, 0, 1, 1, 2, 2, 0, 0, 1, 1, 2, 2 }, LaneSelections());
+			Assert.AreSame(Get<Panel>("pnllanes"), Get<LinkLabel>("lblMenuProducts").Parent);
 			Call("lblMenuProducts_LinkClicked", null, null);
 			Assert.IsTrue(Get<Panel>("pnlMenuProducts").Visible);
 
