@@ -99,6 +99,7 @@ namespace DorneVex
 				return;
 			}
 			this.parentForm.lstProductImages.Images.Add(image);
+			image.Dispose();
 			int index = this.parentForm.lstProductImages.Images.Count - 1;
 			this.lvImages.Items.Add(Convert.ToString(index), index);
 		}

@@ -86,6 +86,7 @@ namespace DorneVex
                 pbProductImage.Image = lstProductImages.Images[imageIndex];
                 ((*currentProductPtr).imageNum) = (byte) imageIndex;
             }
+            newForm.Dispose();
             GC.KeepAlive(this);
         }
 
@@ -94,6 +95,7 @@ namespace DorneVex
             frmImageList newForm = new frmImageList(false);
             newForm.parentForm = this;
             newForm.ShowDialog();
+            newForm.Dispose();
             GC.KeepAlive(this);
         }
 

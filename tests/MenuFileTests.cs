@@ -180,13 +180,16 @@ namespace DorneVex.Tests
 		[Test]
 		public void ClickingTheImagePicksAProductImage()
 		{
+			Form picker = null;
 			onDialog = delegate(Form dialog)
 			{
+				picker = dialog;
 				((frmImageList)dialog).lvImages.Items[3].Selected = true;
 				dialog.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
 			};
 			Call("pbProductImage_Click", null, EventArgs.Empty);
 			Assert.AreEqual(3, (*ProductAt(0)).imageNum);
+			Assert.IsTrue(picker.IsDisposed);
 
 			onDialog = null;
 			Call("pbProductImage_Click", null, EventArgs.Empty);
@@ -199,8 +202,10 @@ namespace DorneVex.Tests
 			string notAnImage = Path.Combine(folder, "notes.txt");
 			File.WriteAllText(notAnImage, "not an image");
 			int listed = 0;
+			Form editor = null;
 			onDialog = delegate(Form dialog)
 			{
+				editor = dialog;
 				CallOn(dialog, "addImage", Picture());
 				CallOn(dialog, "addImage", notAnImage);
 				listed = ((frmImageList)dialog).lvImages.Items.Count;
@@ -208,6 +213,7 @@ namespace DorneVex.Tests
 			};
 			Call("btnImageList_Click", null, EventArgs.Empty);
 			Assert.AreEqual(18, listed);
+			Assert.IsTrue(editor.IsDisposed);
 			Assert.AreEqual(18, Get<ImageList>("lstProductImages").Images.Count);
 			Assert.AreEqual(new Size(70, 70), Get<ImageList>("lstProductImages").Images[17].Size);
 			Assert.AreEqual(new[] { "Image List", "The file is not an image." }, messages);
